@@ -1,0 +1,250 @@
+namespace SID_monitor
+{
+    partial class MainForm
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
+            this.menuStrip = new System.Windows.Forms.MenuStrip();
+            this.fileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.viewToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.outputToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.goesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.dateToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.channelsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.minimizeToTrayToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.statusStrip = new System.Windows.Forms.StatusStrip();
+            this.toolStripStatusLabelDatabaseLocation = new System.Windows.Forms.ToolStripStatusLabel();
+            this.toolStripStatusLabelADC = new System.Windows.Forms.ToolStripStatusLabel();
+            this.toolStripStatusLabelGraph = new System.Windows.Forms.ToolStripStatusLabel();
+            this.dockPanel = new WeifenLuo.WinFormsUI.DockPanel();
+            this.panelGraph = new System.Windows.Forms.Panel();
+            this.pictureBoxGraph = new System.Windows.Forms.PictureBox();
+            this.timerADCUpdate = new System.Windows.Forms.Timer(this.components);
+            this.timerGraphUpdate = new System.Windows.Forms.Timer(this.components);
+            this.notifyIcon = new System.Windows.Forms.NotifyIcon(this.components);
+            this.outputTextBoxDockablePanel = new SID_monitor.OutputTextBoxDockablePanel();
+            this.goesDockablePanel = new SID_monitor.GOESDockablePanel();
+            this.dateDockablePanel = new SID_monitor.DateDockablePanel();
+            this.channelsDockablePanel = new SID_monitor.ChannelsDockablePanel();
+            this.menuStrip.SuspendLayout();
+            this.statusStrip.SuspendLayout();
+            this.dockPanel.SuspendLayout();
+            this.panelGraph.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxGraph)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // menuStrip
+            // 
+            this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.fileToolStripMenuItem,
+            this.viewToolStripMenuItem,
+            this.toolsToolStripMenuItem});
+            this.menuStrip.Location = new System.Drawing.Point(0, 0);
+            this.menuStrip.Name = "menuStrip";
+            this.menuStrip.Size = new System.Drawing.Size(1264, 24);
+            this.menuStrip.TabIndex = 0;
+            // 
+            // fileToolStripMenuItem
+            // 
+            this.fileToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.exitToolStripMenuItem});
+            this.fileToolStripMenuItem.Name = "fileToolStripMenuItem";
+            this.fileToolStripMenuItem.Text = "&File";
+            // 
+            // exitToolStripMenuItem
+            // 
+            this.exitToolStripMenuItem.Name = "exitToolStripMenuItem";
+            this.exitToolStripMenuItem.Text = "E&xit";
+            this.exitToolStripMenuItem.Click += new System.EventHandler(this.exitToolStripMenuItem_Click);
+            // 
+            // viewToolStripMenuItem
+            // 
+            this.viewToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.outputToolStripMenuItem,
+            this.goesToolStripMenuItem,
+            this.dateToolStripMenuItem,
+            this.channelsToolStripMenuItem});
+            this.viewToolStripMenuItem.Name = "viewToolStripMenuItem";
+            this.viewToolStripMenuItem.Text = "&View";
+            // 
+            // outputToolStripMenuItem
+            // 
+            this.outputToolStripMenuItem.Name = "outputToolStripMenuItem";
+            this.outputToolStripMenuItem.Text = "Output";
+            this.outputToolStripMenuItem.Click += new System.EventHandler(this.outputToolStripMenuItem_Click);
+            // 
+            // goesToolStripMenuItem
+            // 
+            this.goesToolStripMenuItem.Name = "goesToolStripMenuItem";
+            this.goesToolStripMenuItem.Text = "GOES";
+            this.goesToolStripMenuItem.Click += new System.EventHandler(this.goesToolStripMenuItem_Click);
+            // 
+            // dateToolStripMenuItem
+            // 
+            this.dateToolStripMenuItem.Name = "dateToolStripMenuItem";
+            this.dateToolStripMenuItem.Text = "Date";
+            this.dateToolStripMenuItem.Click += new System.EventHandler(this.dateToolStripMenuItem_Click);
+            // 
+            // channelsToolStripMenuItem
+            // 
+            this.channelsToolStripMenuItem.Name = "channelsToolStripMenuItem";
+            this.channelsToolStripMenuItem.Text = "Channels";
+            this.channelsToolStripMenuItem.Click += new System.EventHandler(this.channelsToolStripMenuItem_Click);
+            // 
+            // toolsToolStripMenuItem
+            // 
+            this.toolsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.minimizeToTrayToolStripMenuItem});
+            this.toolsToolStripMenuItem.Name = "toolsToolStripMenuItem";
+            this.toolsToolStripMenuItem.Text = "&Tools";
+            // 
+            // minimizeToTrayToolStripMenuItem
+            // 
+            this.minimizeToTrayToolStripMenuItem.Name = "minimizeToTrayToolStripMenuItem";
+            this.minimizeToTrayToolStripMenuItem.Text = "Minimize to Tray";
+            this.minimizeToTrayToolStripMenuItem.Click += new System.EventHandler(this.minimizeToTrayToolStripMenuItem_Click);
+            // 
+            // statusStrip
+            // 
+            this.statusStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripStatusLabelDatabaseLocation,
+            this.toolStripStatusLabelADC,
+            this.toolStripStatusLabelGraph});
+            this.statusStrip.Location = new System.Drawing.Point(0, 818);
+            this.statusStrip.Name = "statusStrip";
+            this.statusStrip.Size = new System.Drawing.Size(1264, 22);
+            this.statusStrip.TabIndex = 1;
+            // 
+            // toolStripStatusLabelDatabaseLocation
+            // 
+            this.toolStripStatusLabelDatabaseLocation.Name = "toolStripStatusLabelDatabaseLocation";
+            this.toolStripStatusLabelDatabaseLocation.Spring = true;
+            this.toolStripStatusLabelDatabaseLocation.Text = "Database:";
+            this.toolStripStatusLabelDatabaseLocation.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // toolStripStatusLabelADC
+            // 
+            this.toolStripStatusLabelADC.BorderSides = System.Windows.Forms.ToolStripStatusLabelBorderSides.Left;
+            this.toolStripStatusLabelADC.Name = "toolStripStatusLabelADC";
+            this.toolStripStatusLabelADC.Text = "Acquisition: stopped";
+            // 
+            // toolStripStatusLabelGraph
+            // 
+            this.toolStripStatusLabelGraph.BorderSides = System.Windows.Forms.ToolStripStatusLabelBorderSides.Left;
+            this.toolStripStatusLabelGraph.Name = "toolStripStatusLabelGraph";
+            this.toolStripStatusLabelGraph.Text = "Graph: stopped";
+            // 
+            // dockPanel
+            // 
+            this.dockPanel.Controls.Add(this.panelGraph);
+            this.dockPanel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dockPanel.Location = new System.Drawing.Point(0, 24);
+            this.dockPanel.Name = "dockPanel";
+            this.dockPanel.Size = new System.Drawing.Size(1264, 794);
+            this.dockPanel.TabIndex = 2;
+            // 
+            // panelGraph
+            // 
+            this.panelGraph.AutoScroll = true;
+            this.panelGraph.BackColor = System.Drawing.SystemColors.Window;
+            this.panelGraph.Controls.Add(this.pictureBoxGraph);
+            this.panelGraph.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelGraph.Location = new System.Drawing.Point(0, 0);
+            this.panelGraph.Name = "panelGraph";
+            this.panelGraph.Size = new System.Drawing.Size(1264, 794);
+            this.panelGraph.TabIndex = 0;
+            // 
+            // pictureBoxGraph
+            // 
+            this.pictureBoxGraph.Location = new System.Drawing.Point(0, 0);
+            this.pictureBoxGraph.Name = "pictureBoxGraph";
+            this.pictureBoxGraph.Size = new System.Drawing.Size(100, 50);
+            this.pictureBoxGraph.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
+            this.pictureBoxGraph.TabIndex = 0;
+            this.pictureBoxGraph.TabStop = false;
+            // 
+            // timerADCUpdate
+            // 
+            this.timerADCUpdate.Interval = global::SID_monitor.Properties.Settings.Default.AcquisitionUpdate;
+            // 
+            // timerGraphUpdate
+            // 
+            this.timerGraphUpdate.Interval = global::SID_monitor.Properties.Settings.Default.GraphUpdate;
+            // 
+            // notifyIcon
+            // 
+            this.notifyIcon.Icon = ((System.Drawing.Icon)(resources.GetObject("notifyIcon.Icon")));
+            this.notifyIcon.Text = "SID Monitor";
+            this.notifyIcon.DoubleClick += new System.EventHandler(this.notifyIcon_DoubleClick);
+            // 
+            // MainForm
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1264, 840);
+            this.Controls.Add(this.dockPanel);
+            this.Controls.Add(this.statusStrip);
+            this.Controls.Add(this.menuStrip);
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.MainMenuStrip = this.menuStrip;
+            this.Name = "MainForm";
+            this.Text = "SID Monitor";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MainForm_FormClosing);
+            this.Resize += new System.EventHandler(this.MainForm_Resize);
+            this.menuStrip.ResumeLayout(false);
+            this.menuStrip.PerformLayout();
+            this.statusStrip.ResumeLayout(false);
+            this.statusStrip.PerformLayout();
+            this.dockPanel.ResumeLayout(false);
+            this.panelGraph.ResumeLayout(false);
+            this.panelGraph.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxGraph)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+
+        private System.Windows.Forms.MenuStrip menuStrip;
+        private System.Windows.Forms.ToolStripMenuItem fileToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem viewToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem outputToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem goesToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem dateToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem channelsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem toolsToolStripMenuItem;
+        public System.Windows.Forms.ToolStripMenuItem minimizeToTrayToolStripMenuItem;
+        private System.Windows.Forms.StatusStrip statusStrip;
+        public System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabelDatabaseLocation;
+        private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabelADC;
+        private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabelGraph;
+        private WeifenLuo.WinFormsUI.DockPanel dockPanel;
+        private System.Windows.Forms.Panel panelGraph;
+        private System.Windows.Forms.PictureBox pictureBoxGraph;
+        public System.Windows.Forms.Timer timerADCUpdate;
+        public System.Windows.Forms.Timer timerGraphUpdate;
+        private System.Windows.Forms.NotifyIcon notifyIcon;
+        public SID_monitor.OutputTextBoxDockablePanel outputTextBoxDockablePanel;
+        public SID_monitor.GOESDockablePanel goesDockablePanel;
+        private SID_monitor.DateDockablePanel dateDockablePanel;
+        public SID_monitor.ChannelsDockablePanel channelsDockablePanel;
+    }
+}
