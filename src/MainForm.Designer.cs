@@ -29,6 +29,8 @@ namespace SID_monitor
             this.channelsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.minimizeToTrayToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparatorOptions = new System.Windows.Forms.ToolStripSeparator();
+            this.optionsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.statusStrip = new System.Windows.Forms.StatusStrip();
             this.toolStripStatusLabelDatabaseLocation = new System.Windows.Forms.ToolStripStatusLabel();
             this.toolStripStatusLabelADC = new System.Windows.Forms.ToolStripStatusLabel();
@@ -111,7 +113,9 @@ namespace SID_monitor
             // toolsToolStripMenuItem
             // 
             this.toolsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.minimizeToTrayToolStripMenuItem});
+            this.minimizeToTrayToolStripMenuItem,
+            this.toolStripSeparatorOptions,
+            this.optionsToolStripMenuItem});
             this.toolsToolStripMenuItem.Name = "toolsToolStripMenuItem";
             this.toolsToolStripMenuItem.Text = "&Tools";
             // 
@@ -120,6 +124,16 @@ namespace SID_monitor
             this.minimizeToTrayToolStripMenuItem.Name = "minimizeToTrayToolStripMenuItem";
             this.minimizeToTrayToolStripMenuItem.Text = "Minimize to Tray";
             this.minimizeToTrayToolStripMenuItem.Click += new System.EventHandler(this.minimizeToTrayToolStripMenuItem_Click);
+            // 
+            // toolStripSeparatorOptions
+            // 
+            this.toolStripSeparatorOptions.Name = "toolStripSeparatorOptions";
+            // 
+            // optionsToolStripMenuItem
+            // 
+            this.optionsToolStripMenuItem.Name = "optionsToolStripMenuItem";
+            this.optionsToolStripMenuItem.Text = "&Options...";
+            this.optionsToolStripMenuItem.Click += new System.EventHandler(this.optionsToolStripMenuItem_Click);
             // 
             // statusStrip
             // 
@@ -232,6 +246,8 @@ namespace SID_monitor
         private System.Windows.Forms.ToolStripMenuItem channelsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem toolsToolStripMenuItem;
         public System.Windows.Forms.ToolStripMenuItem minimizeToTrayToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparatorOptions;
+        private System.Windows.Forms.ToolStripMenuItem optionsToolStripMenuItem;
         private System.Windows.Forms.StatusStrip statusStrip;
         public System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabelDatabaseLocation;
         private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabelADC;

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 
@@ -11,9 +13,15 @@ namespace SID_monitor
     /// </summary>
     public partial class MainForm : Form
     {
+        /// <summary>
+        /// Indexes (0 to 15) of the active channels, in the order of the database's data sources.
+        /// </summary>
+        private List<int> dsChannels = new List<int>();
+
         public MainForm()
         {
             InitializeComponent();
+            createDsChannels();
 
             // Published once the panels exist; from here on they reach the output box through it.
             Program.MainForm = this;
@@ -85,6 +93,110 @@ namespace SID_monitor
         }
         #endregion
 
+        #region RRDTool commands
+        /// <summary>
+        /// Lists the active channels; each one has a data source named by its station code.
+        /// </summary>
+        public void createDsChannels()
+        {
+            dsChannels.Clear();
+            for (int i = 0; i < 16; i++)
+            {
+                if ((bool)Settings.Default["Channel" + (i + 1) + "Active"])
+                    dsChannels.Add(i);
+            }
+        }
+
+        /// <summary>
+        /// Creates the channels database from the settings, starting now.
+        /// </summary>
+        public string CreateRRDToolCreateCommand()
+        {
+            return CreateRRDToolCreateCommand(Settings.Default.RRDToolDatabase,
+                                              new SIDMonitorDateTime(DateTime.UtcNow).UnixTime - 10,
+                                              Settings.Default.ForecastAlpha,
+                                              Settings.Default.ForecastBeta,
+                                              Settings.Default.ForecastGammaSeasonal,
+                                              Settings.Default.ForecastGammaDevSeasonal,
+                                              Settings.Default.ForecastThreshold,
+                                              Settings.Default.ForecastWindowLength);
+        }
+
+        /// <summary>
+        /// One GAUGE data source an active channel and "sun", sampled every AcquisitionUpdate; an
+        /// average archive and the Holt-Winters archives over a one-day season, all holding
+        /// DatabaseSize days. The adaption parameters are given in hundredths.
+        /// </summary>
+        public string CreateRRDToolCreateCommand(string file, ulong start, int alpha, int beta, int gammaSeasonal, int gammaDevSeasonal, int threshold, int windowLength)
+        {
+            int step = Settings.Default.AcquisitionUpdate / 1000;
+            long rows = Settings.Default.DatabaseSize * 86400L / step;
+            int season = 86400 / step;
+
+            string command = "create \"" + file + "\" --start " + start + " --step " + step + " ";
+            foreach (int i in dsChannels)
+            {
+                command += "DS:" + Settings.ChannelStationCodes[i] + ":GAUGE:" + (2 * step) + ":U:U ";
+            }
+            command += "DS:sun:GAUGE:" + (2 * step) + ":-90:90 ";
+            command += "RRA:AVERAGE:0.5:1:" + rows + " ";
+            command += "RRA:HWPREDICT:" + rows + ":" + Hundredths(alpha) + ":" + Hundredths(beta) + ":" + season + ":3 ";
+            command += "RRA:SEASONAL:" + season + ":" + Hundredths(gammaSeasonal) + ":2 ";
+            command += "RRA:DEVSEASONAL:" + season + ":" + Hundredths(gammaDevSeasonal) + ":2 ";
+            command += "RRA:DEVPREDICT:" + rows + ":4 ";
+            command += "RRA:FAILURES:" + rows + ":" + threshold + ":" + windowLength + ":4";
+            return command;
+        }
+
+        /// <summary>
+        /// Tunes the channels database to the forecast settings.
+        /// </summary>
+        public string CreateRRDToolTuneCommand()
+        {
+            return CreateRRDToolTuneCommand(Settings.Default.RRDToolDatabase,
+                                            Settings.Default.ForecastAlpha,
+                                            Settings.Default.ForecastBeta,
+                                            Settings.Default.ForecastGammaSeasonal,
+                                            Settings.Default.ForecastGammaDevSeasonal,
+                                            Settings.Default.ForecastThreshold,
+                                            Settings.Default.ForecastWindowLength,
+                                            Settings.Default.DeltaPos,
+                                            Settings.Default.DeltaNeg);
+        }
+
+        public string CreateRRDToolTuneCommand(string file, int alpha, int beta, int gammaSeasonal, int gammaDevSeasonal, int threshold, int windowLength, int deltaPos, int deltaNeg)
+        {
+            return "tune \"" + file + "\"" +
+                   " --alpha " + Hundredths(alpha) +
+                   " --beta " + Hundredths(beta) +
+                   " --gamma " + Hundredths(gammaSeasonal) +
+                   " --gamma-deviation " + Hundredths(gammaDevSeasonal) +
+                   " --failure-threshold " + threshold +
+                   " --window-length " + windowLength +
+                   " --deltapos " + deltaPos +
+                   " --deltaneg " + deltaNeg;
+        }
+
+        /// <summary>
+        /// Renames the data source of each active channel whose station code changed.
+        /// </summary>
+        public string CreateRRDToolRenameDSCommand(string[] oldStationCodes)
+        {
+            string command = "tune \"" + Settings.Default.RRDToolDatabase + "\"";
+            foreach (int i in dsChannels)
+            {
+                if (oldStationCodes[i] != Settings.ChannelStationCodes[i])
+                    command += " --data-source-rename " + oldStationCodes[i] + ":" + Settings.ChannelStationCodes[i];
+            }
+            return command;
+        }
+
+        private static string Hundredths(int value)
+        {
+            return (value / 100.0).ToString(CultureInfo.InvariantCulture);
+        }
+        #endregion
+
         #region Window
         private void MainForm_Resize(object sender, EventArgs e)
         {
@@ -134,6 +246,14 @@ namespace SID_monitor
         private void channelsToolStripMenuItem_Click(object sender, EventArgs e)
         {
             this.channelsDockablePanel.Show(this.dockPanel);
+        }
+
+        private void optionsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            using (Options options = new Options())
+            {
+                options.ShowDialog(this);
+            }
         }
 
         private void minimizeToTrayToolStripMenuItem_Click(object sender, EventArgs e)

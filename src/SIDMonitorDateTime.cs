@@ -16,6 +16,11 @@ namespace SID_monitor
             this.unixTime = unixTime;
         }
 
+        public SIDMonitorDateTime(DateTime winTime)
+        {
+            this.unixTime = (ulong)(winTime - UnixEpoch).TotalSeconds;
+        }
+
         public ulong UnixTime
         {
             get { return unixTime; }

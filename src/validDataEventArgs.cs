@@ -4,6 +4,11 @@ using System.Windows.Forms;
 
 namespace SID_monitor
 {
+    /// <summary>
+    /// Raised by the options pages when one of their entries becomes valid or invalid.
+    /// </summary>
+    public delegate void ValidDataEventHandler(object sender, validDataEventArgs e);
+
 	public class validDataEventArgs : EventArgs
 	{
         /// <summary>

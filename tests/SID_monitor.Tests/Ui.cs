@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -60,10 +61,42 @@ static class Ui
         }
     }
 
+    /// <summary>
+    /// While it lives, every message box that opens is answered with the button of that text.
+    /// </summary>
+    public static IDisposable Answer(string buttonText)
+    {
+        return Run(() =>
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+            timer.Interval = 100;
+            timer.Tick += (sender, e) =>
+            {
+                foreach (Form form in Application.OpenForms.OfType<Form>().ToArray())
+                {
+                    if (form.GetType().Name.Contains("MessageBox"))
+                        All(form).OfType<Button>().First(b => b.Text == buttonText).PerformClick();
+                }
+            };
+            timer.Start();
+            return (IDisposable)timer;
+        });
+    }
+
+    /// <summary>The control of that name within the window, shown or not.</summary>
+    public static T Find<T>(Control root, string name) where T : Control
+    {
+        return (T)root.Controls.Find(name, true).Single();
+    }
+
+    public static IEnumerable<Control> All(Control root)
+    {
+        return root.Controls.OfType<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+    }
+
     public static string Text(Control outputBox)
     {
-        return Run(() => outputBox.Controls.OfType<Control>().SelectMany(c => new[] { c }.Concat(c.Controls.OfType<Control>()))
-            .OfType<RichTextBox>().First().Text);
+        return Run(() => All(outputBox).OfType<RichTextBox>().First().Text);
     }
 }
 
@@ -79,9 +112,18 @@ static class Station
         return folder;
     }
 
+    /// <summary>Runs Debian's rrdtool, as the test's own tool.</summary>
     public static string Rrd(string command)
     {
-        return RRDToolProcess.SendData(command, RRDToolProcess.ShowOptions.ErrorsOnly, IntPtr.Zero);
+        ProcessStartInfo start = new ProcessStartInfo("rrdtool", command);
+        start.UseShellExecute = false;
+        start.RedirectStandardOutput = true;
+        using (Process process = Process.Start(start))
+        {
+            string output = process.StandardOutput.ReadToEnd();
+            process.WaitForExit();
+            return output;
+        }
     }
 
     /// <summary>
@@ -96,7 +138,9 @@ static class Station
             if (Program.MainForm == null)
                 new MainForm();
             string folder = NewFolder("station");
-            Settings.Default.RRDToolPath = "/usr/bin/rrdtool";
+            // The Database page takes only a program name with an extension.
+            Process.Start("ln", "-s /usr/bin/rrdtool " + folder + "/rrdtool.exe").WaitForExit();
+            Settings.Default.RRDToolPath = Path.Combine(folder, "rrdtool.exe");
             Settings.Default.RRDToolDatabase = Path.Combine(folder, "sid.rrd");
             Settings.Default.RRDToolGOES = Path.Combine(folder, "goes.rrd");
             Settings.Default.HistoryDatabaseFolder = folder;
