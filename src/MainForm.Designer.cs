@@ -29,6 +29,7 @@ namespace SID_monitor
             this.channelsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.minimizeToTrayToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.sunriseSunsetToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparatorOptions = new System.Windows.Forms.ToolStripSeparator();
             this.optionsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.statusStrip = new System.Windows.Forms.StatusStrip();
@@ -113,6 +114,7 @@ namespace SID_monitor
             // toolsToolStripMenuItem
             // 
             this.toolsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.sunriseSunsetToolStripMenuItem,
             this.minimizeToTrayToolStripMenuItem,
             this.toolStripSeparatorOptions,
             this.optionsToolStripMenuItem});
@@ -124,6 +126,12 @@ namespace SID_monitor
             this.minimizeToTrayToolStripMenuItem.Name = "minimizeToTrayToolStripMenuItem";
             this.minimizeToTrayToolStripMenuItem.Text = "Minimize to Tray";
             this.minimizeToTrayToolStripMenuItem.Click += new System.EventHandler(this.minimizeToTrayToolStripMenuItem_Click);
+            // 
+            // sunriseSunsetToolStripMenuItem
+            // 
+            this.sunriseSunsetToolStripMenuItem.Name = "sunriseSunsetToolStripMenuItem";
+            this.sunriseSunsetToolStripMenuItem.Text = "&Sunrise and Sunset Times...";
+            this.sunriseSunsetToolStripMenuItem.Click += new System.EventHandler(this.sunriseSunsetToolStripMenuItem_Click);
             // 
             // toolStripSeparatorOptions
             // 
@@ -246,6 +254,7 @@ namespace SID_monitor
         private System.Windows.Forms.ToolStripMenuItem channelsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem toolsToolStripMenuItem;
         public System.Windows.Forms.ToolStripMenuItem minimizeToTrayToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem sunriseSunsetToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparatorOptions;
         private System.Windows.Forms.ToolStripMenuItem optionsToolStripMenuItem;
         private System.Windows.Forms.StatusStrip statusStrip;

@@ -256,6 +256,14 @@ namespace SID_monitor
             }
         }
 
+        private void sunriseSunsetToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            using (SunriseSunsetTimes sunriseSunsetTimes = new SunriseSunsetTimes())
+            {
+                sunriseSunsetTimes.ShowDialog(this);
+            }
+        }
+
         private void minimizeToTrayToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // The settings' change handler ticks the menu item.

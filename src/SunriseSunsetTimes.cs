@@ -138,7 +138,7 @@ namespace SID_monitor
 			this.labelPMAstroTw.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.labelPMAstroTw.Location = new System.Drawing.Point(177, 265);
 			this.labelPMAstroTw.Name = "labelPMAstroTw";
-			this.labelPMAstroTw.Size = new System.Drawing.Size(57, 15);
+			this.labelPMAstroTw.Size = new System.Drawing.Size(57, 17);
 			this.labelPMAstroTw.TabIndex = 4;
 			this.labelPMAstroTw.Text = "00:00 UT";
 			// 
@@ -147,7 +147,7 @@ namespace SID_monitor
 			this.labelAMAstroTw.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.labelAMAstroTw.Location = new System.Drawing.Point(177, 105);
 			this.labelAMAstroTw.Name = "labelAMAstroTw";
-			this.labelAMAstroTw.Size = new System.Drawing.Size(57, 15);
+			this.labelAMAstroTw.Size = new System.Drawing.Size(57, 17);
 			this.labelAMAstroTw.TabIndex = 5;
 			this.labelAMAstroTw.Text = "00:00:00 UT";
 			// 
@@ -165,7 +165,7 @@ namespace SID_monitor
 			this.labelAMNautiTw.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.labelAMNautiTw.Location = new System.Drawing.Point(177, 125);
 			this.labelAMNautiTw.Name = "labelAMNautiTw";
-			this.labelAMNautiTw.Size = new System.Drawing.Size(57, 15);
+			this.labelAMNautiTw.Size = new System.Drawing.Size(57, 17);
 			this.labelAMNautiTw.TabIndex = 7;
 			this.labelAMNautiTw.Text = "00:00 UT";
 			// 
@@ -183,7 +183,7 @@ namespace SID_monitor
 			this.labelAMCivilTw.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.labelAMCivilTw.Location = new System.Drawing.Point(177, 145);
 			this.labelAMCivilTw.Name = "labelAMCivilTw";
-			this.labelAMCivilTw.Size = new System.Drawing.Size(57, 15);
+			this.labelAMCivilTw.Size = new System.Drawing.Size(57, 17);
 			this.labelAMCivilTw.TabIndex = 9;
 			this.labelAMCivilTw.Text = "00:00 UT";
 			// 
@@ -201,7 +201,7 @@ namespace SID_monitor
 			this.labelSunrise.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.labelSunrise.Location = new System.Drawing.Point(177, 165);
 			this.labelSunrise.Name = "labelSunrise";
-			this.labelSunrise.Size = new System.Drawing.Size(57, 15);
+			this.labelSunrise.Size = new System.Drawing.Size(57, 17);
 			this.labelSunrise.TabIndex = 11;
 			this.labelSunrise.Text = "00:00 UT";
 			// 
@@ -219,7 +219,7 @@ namespace SID_monitor
 			this.labelNoonTime.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.labelNoonTime.Location = new System.Drawing.Point(177, 185);
 			this.labelNoonTime.Name = "labelNoonTime";
-			this.labelNoonTime.Size = new System.Drawing.Size(57, 15);
+			this.labelNoonTime.Size = new System.Drawing.Size(57, 17);
 			this.labelNoonTime.TabIndex = 13;
 			this.labelNoonTime.Text = "00:00 UT";
 			// 
@@ -237,7 +237,7 @@ namespace SID_monitor
 			this.labelMaxSunAlt.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.labelMaxSunAlt.Location = new System.Drawing.Point(321, 185);
 			this.labelMaxSunAlt.Name = "labelMaxSunAlt";
-			this.labelMaxSunAlt.Size = new System.Drawing.Size(68, 15);
+			this.labelMaxSunAlt.Size = new System.Drawing.Size(68, 17);
 			this.labelMaxSunAlt.TabIndex = 15;
 			this.labelMaxSunAlt.Text = "00.00 °";
 			// 
@@ -255,7 +255,7 @@ namespace SID_monitor
 			this.labelSunset.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.labelSunset.Location = new System.Drawing.Point(177, 205);
 			this.labelSunset.Name = "labelSunset";
-			this.labelSunset.Size = new System.Drawing.Size(57, 15);
+			this.labelSunset.Size = new System.Drawing.Size(57, 17);
 			this.labelSunset.TabIndex = 17;
 			this.labelSunset.Text = "00:00 UT";
 			// 
@@ -273,7 +273,7 @@ namespace SID_monitor
 			this.labelDaylength.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.labelDaylength.Location = new System.Drawing.Point(321, 205);
 			this.labelDaylength.Name = "labelDaylength";
-			this.labelDaylength.Size = new System.Drawing.Size(68, 15);
+			this.labelDaylength.Size = new System.Drawing.Size(68, 17);
 			this.labelDaylength.TabIndex = 19;
 			this.labelDaylength.Text = "00:00:00";
 			// 
@@ -291,7 +291,7 @@ namespace SID_monitor
 			this.labelPMCivilTw.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.labelPMCivilTw.Location = new System.Drawing.Point(177, 225);
 			this.labelPMCivilTw.Name = "labelPMCivilTw";
-			this.labelPMCivilTw.Size = new System.Drawing.Size(57, 15);
+			this.labelPMCivilTw.Size = new System.Drawing.Size(57, 17);
 			this.labelPMCivilTw.TabIndex = 21;
 			this.labelPMCivilTw.Text = "00:00 UT";
 			// 
@@ -309,7 +309,7 @@ namespace SID_monitor
 			this.labelPMNautiTw.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.labelPMNautiTw.Location = new System.Drawing.Point(177, 245);
 			this.labelPMNautiTw.Name = "labelPMNautiTw";
-			this.labelPMNautiTw.Size = new System.Drawing.Size(57, 15);
+			this.labelPMNautiTw.Size = new System.Drawing.Size(57, 17);
 			this.labelPMNautiTw.TabIndex = 23;
 			this.labelPMNautiTw.Text = "00:00 UT";
 			// 
@@ -357,7 +357,7 @@ namespace SID_monitor
 			this.labelMinSunAlt.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.labelMinSunAlt.Location = new System.Drawing.Point(321, 165);
 			this.labelMinSunAlt.Name = "labelMinSunAlt";
-			this.labelMinSunAlt.Size = new System.Drawing.Size(68, 15);
+			this.labelMinSunAlt.Size = new System.Drawing.Size(68, 17);
 			this.labelMinSunAlt.TabIndex = 29;
 			this.labelMinSunAlt.Text = "00.00 °";
 			// 
