@@ -29,6 +29,7 @@ namespace SID_monitor
             this.channelsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.minimizeToTrayToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.acquisitionActiveToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.sunriseSunsetToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparatorOptions = new System.Windows.Forms.ToolStripSeparator();
             this.optionsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -114,6 +115,7 @@ namespace SID_monitor
             // toolsToolStripMenuItem
             // 
             this.toolsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.acquisitionActiveToolStripMenuItem,
             this.sunriseSunsetToolStripMenuItem,
             this.minimizeToTrayToolStripMenuItem,
             this.toolStripSeparatorOptions,
@@ -126,6 +128,12 @@ namespace SID_monitor
             this.minimizeToTrayToolStripMenuItem.Name = "minimizeToTrayToolStripMenuItem";
             this.minimizeToTrayToolStripMenuItem.Text = "Minimize to Tray";
             this.minimizeToTrayToolStripMenuItem.Click += new System.EventHandler(this.minimizeToTrayToolStripMenuItem_Click);
+            // 
+            // acquisitionActiveToolStripMenuItem
+            // 
+            this.acquisitionActiveToolStripMenuItem.Name = "acquisitionActiveToolStripMenuItem";
+            this.acquisitionActiveToolStripMenuItem.Text = "&Acquisition Active";
+            this.acquisitionActiveToolStripMenuItem.Click += new System.EventHandler(this.acquisitionActiveToolStripMenuItem_Click);
             // 
             // sunriseSunsetToolStripMenuItem
             // 
@@ -205,6 +213,7 @@ namespace SID_monitor
             // timerADCUpdate
             // 
             this.timerADCUpdate.Interval = global::SID_monitor.Properties.Settings.Default.AcquisitionUpdate;
+            this.timerADCUpdate.Tick += new System.EventHandler(this.timerADCUpdate_Tick);
             // 
             // timerGraphUpdate
             // 
@@ -254,6 +263,7 @@ namespace SID_monitor
         private System.Windows.Forms.ToolStripMenuItem channelsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem toolsToolStripMenuItem;
         public System.Windows.Forms.ToolStripMenuItem minimizeToTrayToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem acquisitionActiveToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem sunriseSunsetToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparatorOptions;
         private System.Windows.Forms.ToolStripMenuItem optionsToolStripMenuItem;

@@ -33,6 +33,7 @@ namespace SID_monitor
 
             this.toolStripStatusLabelDatabaseLocation.Text = "Database: " + Settings.Default.RRDToolDatabase;
             this.minimizeToTrayToolStripMenuItem.Checked = Settings.Default.MinimizeToTray;
+            this.acquisitionActiveToolStripMenuItem.Checked = Settings.Default.AcquisitionActive;
 
             // The GOES panel could not log while the window was not yet published.
             this.goesDockablePanel.updateLabelGOESUpdate();
@@ -62,6 +63,7 @@ namespace SID_monitor
         #region Timers
         public void StopAllTimers()
         {
+            CloseChannelPorts();
             this.timerADCUpdate.Enabled = false;
             this.timerGraphUpdate.Enabled = false;
             updateLabelsADC();
@@ -70,6 +72,7 @@ namespace SID_monitor
 
         public void StartAllTimers()
         {
+            OpenChannelPorts();
             this.timerADCUpdate.Enabled = Settings.Default.AcquisitionActive;
             this.timerGraphUpdate.Enabled = Settings.Default.GraphActive;
             updateLabelsADC();
@@ -79,7 +82,7 @@ namespace SID_monitor
         public void updateLabelsADC()
         {
             if (this.timerADCUpdate.Enabled)
-                this.toolStripStatusLabelADC.Text = "Acquisition: every " + (this.timerADCUpdate.Interval / 1000) + " s";
+                this.toolStripStatusLabelADC.Text = "Acquisition: every " + (this.timerADCUpdate.Interval / 1000) + " s" + lastValuesText;
             else
                 this.toolStripStatusLabelADC.Text = "Acquisition: stopped";
         }
@@ -90,6 +93,113 @@ namespace SID_monitor
                 this.toolStripStatusLabelGraph.Text = "Graph: every " + (this.timerGraphUpdate.Interval / 60000) + " min";
             else
                 this.toolStripStatusLabelGraph.Text = "Graph: stopped";
+        }
+        #endregion
+
+        #region Acquisition
+        /// <summary>
+        /// Each channel's serial port, opened once and kept open while the timers run, and the
+        /// text received after its last complete line.
+        /// </summary>
+        private SerialPortFixed[] channelPorts = new SerialPortFixed[16];
+        private string[] channelPendingText = new string[16];
+
+        /// <summary>
+        /// The values stored at the last acquisition, for the status bar.
+        /// </summary>
+        private string lastValuesText = string.Empty;
+
+        private void OpenChannelPorts()
+        {
+            foreach (int i in dsChannels)
+            {
+                string portName = (string)Settings.Default["Channel" + (i + 1) + "Port"];
+                if (channelPorts[i] == null && portName != "(none)")
+                {
+                    // 9600 bauds, 8 data bits, no parity and one stop bit, the port's defaults.
+                    channelPorts[i] = new SerialPortFixed(portName);
+                    channelPendingText[i] = string.Empty;
+                }
+                if (channelPorts[i] != null && !channelPorts[i].IsOpen)
+                    channelPorts[i].Open();
+            }
+        }
+
+        private void CloseChannelPorts()
+        {
+            for (int i = 0; i < channelPorts.Length; i++)
+            {
+                if (channelPorts[i] != null)
+                {
+                    channelPorts[i].Close();
+                    channelPorts[i].Dispose();
+                    channelPorts[i] = null;
+                }
+            }
+        }
+
+        /// <summary>
+        /// The newest complete line the channel's port received since the last call, or null.
+        /// </summary>
+        private string ReadChannel(int i)
+        {
+            if (channelPorts[i] == null || !channelPorts[i].IsOpen)
+                return null;
+            try
+            {
+                string text = channelPendingText[i] + channelPorts[i].ReadExisting();
+                int end = text.LastIndexOf('\n');
+                if (end < 0)
+                {
+                    channelPendingText[i] = text;
+                    return null;
+                }
+                channelPendingText[i] = text.Substring(end + 1);
+                string[] lines = text.Substring(0, end).Split('\n');
+                return lines[lines.Length - 1].Trim();
+            }
+            catch (Exception ex)
+            {
+                // The port is closed; the next tick opens it again once the device is back.
+                outputTextBoxDockablePanel.AddOutputTextErrorMessage("Cannot read channel " + (i + 1) + " (" + channelPorts[i].PortName + "): " + ex.Message + "\n");
+                channelPorts[i].Close();
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Stores each active channel's reading, unknown (U) when it has none, and the sun's
+        /// altitude, in one update at the tick's time.
+        /// </summary>
+        private void timerADCUpdate_Tick(object sender, EventArgs e)
+        {
+            OpenChannelPorts();
+
+            DateTime now = DateTime.UtcNow;
+            string template = string.Empty;
+            string values = new SIDMonitorDateTime(now).UnixTime.ToString();
+            lastValuesText = string.Empty;
+            foreach (int i in dsChannels)
+            {
+                double reading;
+                string line = ReadChannel(i);
+                string value = "U";
+                if (line != null && double.TryParse(line, NumberStyles.Float, CultureInfo.InvariantCulture, out reading))
+                    value = reading.ToString(CultureInfo.InvariantCulture);
+
+                template += Settings.ChannelStationCodes[i] + ":";
+                values += ":" + value;
+                lastValuesText += "  " + Settings.ChannelStationCodes[i] + ": " + value;
+            }
+            template += "sun";
+            values += ":" + SunriseSunset.SunAltitude(now).ToString("F2", CultureInfo.InvariantCulture);
+
+            string command = "update \"" + Settings.Default.RRDToolDatabase + "\" --template " + template + " " + values;
+            if (Settings.Default.Verbose)
+                outputTextBoxDockablePanel.AddOutputTextRRDToolMessage("rrdtool " + command + "\n");
+            RRDToolConnection.ExecuteRRDTool(command, RRDToolProcess.ShowOptions.ErrorsOnly);
+
+            updateLabelsADC();
         }
         #endregion
 
@@ -262,6 +372,12 @@ namespace SID_monitor
             {
                 sunriseSunsetTimes.ShowDialog(this);
             }
+        }
+
+        private void acquisitionActiveToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Settings.Default.AcquisitionActive = !Settings.Default.AcquisitionActive;
+            this.acquisitionActiveToolStripMenuItem.Checked = Settings.Default.AcquisitionActive;
         }
 
         private void minimizeToTrayToolStripMenuItem_Click(object sender, EventArgs e)

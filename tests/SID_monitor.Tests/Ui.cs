@@ -127,16 +127,23 @@ static class Station
     }
 
     /// <summary>
-    /// Points the settings at a new folder, lets the caller add to them, and opens the main window
-    /// there, as the program does.
+    /// The settings' change handlers reach Program.MainForm; between the tests it is this window,
+    /// never shown and with its timers off.
+    /// </summary>
+    static MainForm idle;
+
+    /// <summary>
+    /// Resets the settings, points them at a new folder, lets the caller add to them, and opens
+    /// the main window there, as the program does.
     /// </summary>
     public static MainForm Start(Action<string> configure = null)
     {
         return Ui.Run(() =>
         {
-            // The settings' change handlers reach the main window.
-            if (Program.MainForm == null)
-                new MainForm();
+            if (idle == null)
+                idle = new MainForm();
+            Program.MainForm = idle;
+            Settings.Default.Reset();
             string folder = NewFolder("station");
             // The Database page takes only a program name with an extension.
             Process.Start("ln", "-s /usr/bin/rrdtool " + folder + "/rrdtool.exe").WaitForExit();
@@ -144,6 +151,7 @@ static class Station
             Settings.Default.RRDToolDatabase = Path.Combine(folder, "sid.rrd");
             Settings.Default.RRDToolGOES = Path.Combine(folder, "goes.rrd");
             Settings.Default.HistoryDatabaseFolder = folder;
+            Settings.Default.Channel1Port = "(none)";
             configure?.Invoke(folder);
             MainForm form = new MainForm();
             form.Show();
@@ -151,8 +159,37 @@ static class Station
         });
     }
 
+    /// <summary>Creates the channels database as the options dialog does, and starts the timers.</summary>
+    public static void CreateDatabase(MainForm form)
+    {
+        Ui.Run(() =>
+        {
+            RRDToolConnection.ExecuteRRDTool(form.CreateRRDToolCreateCommand(), RRDToolProcess.ShowOptions.ErrorsAndStdOut);
+            RRDToolConnection.ExecuteRRDTool(GOES.CreateRRDToolGOESCreateCommand(Settings.Default.RRDToolGOES), RRDToolProcess.ShowOptions.ErrorsAndStdOut);
+            form.StartAllTimers();
+        });
+    }
+
+    /// <summary>The ADC stand-in, writing a reading a second to folder/device.</summary>
+    public static Process StartAdc(string folder)
+    {
+        string script = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/adc/adc.sh"));
+        Process adc = Process.Start(new ProcessStartInfo("setsid", "bash " + script + " " + folder) { UseShellExecute = false });
+        Ui.WaitFor(() => File.Exists(Path.Combine(folder, "writer")));
+        return adc;
+    }
+
+    public static void Stop(Process process)
+    {
+        Process.Start("kill", "-TERM -- -" + process.Id).WaitForExit();
+    }
+
     public static void Stop(MainForm form)
     {
-        Ui.Run(() => form.Close());
+        Ui.Run(() =>
+        {
+            form.Close();
+            Program.MainForm = idle;
+        });
     }
 }
