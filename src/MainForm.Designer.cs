@@ -30,6 +30,7 @@ namespace SID_monitor
             this.toolsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.minimizeToTrayToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.acquisitionActiveToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.graphActiveToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.sunriseSunsetToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparatorOptions = new System.Windows.Forms.ToolStripSeparator();
             this.optionsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -116,6 +117,7 @@ namespace SID_monitor
             // 
             this.toolsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.acquisitionActiveToolStripMenuItem,
+            this.graphActiveToolStripMenuItem,
             this.sunriseSunsetToolStripMenuItem,
             this.minimizeToTrayToolStripMenuItem,
             this.toolStripSeparatorOptions,
@@ -134,6 +136,12 @@ namespace SID_monitor
             this.acquisitionActiveToolStripMenuItem.Name = "acquisitionActiveToolStripMenuItem";
             this.acquisitionActiveToolStripMenuItem.Text = "&Acquisition Active";
             this.acquisitionActiveToolStripMenuItem.Click += new System.EventHandler(this.acquisitionActiveToolStripMenuItem_Click);
+            // 
+            // graphActiveToolStripMenuItem
+            // 
+            this.graphActiveToolStripMenuItem.Name = "graphActiveToolStripMenuItem";
+            this.graphActiveToolStripMenuItem.Text = "&Graph Active";
+            this.graphActiveToolStripMenuItem.Click += new System.EventHandler(this.graphActiveToolStripMenuItem_Click);
             // 
             // sunriseSunsetToolStripMenuItem
             // 
@@ -218,6 +226,16 @@ namespace SID_monitor
             // timerGraphUpdate
             // 
             this.timerGraphUpdate.Interval = global::SID_monitor.Properties.Settings.Default.GraphUpdate;
+            this.timerGraphUpdate.Tick += new System.EventHandler(this.GraphUpdateRequested);
+            // 
+            // goesDockablePanel
+            // 
+            this.goesDockablePanel.PrimaryGOESShowChanged += new SID_monitor.GOESDockablePanel.GOESShowChangeEventHandler(this.goesDockablePanel_GOESShowChanged);
+            this.goesDockablePanel.SecondaryGOESShowChanged += new SID_monitor.GOESDockablePanel.GOESShowChangeEventHandler(this.goesDockablePanel_GOESShowChanged);
+            // 
+            // dateDockablePanel
+            // 
+            this.dateDockablePanel.GraphUpdateRequested += new System.EventHandler(this.GraphUpdateRequested);
             // 
             // notifyIcon
             // 
@@ -264,6 +282,7 @@ namespace SID_monitor
         private System.Windows.Forms.ToolStripMenuItem toolsToolStripMenuItem;
         public System.Windows.Forms.ToolStripMenuItem minimizeToTrayToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem acquisitionActiveToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem graphActiveToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem sunriseSunsetToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparatorOptions;
         private System.Windows.Forms.ToolStripMenuItem optionsToolStripMenuItem;

@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 
 using SID_monitor.Properties;
@@ -34,6 +36,11 @@ namespace SID_monitor
             this.toolStripStatusLabelDatabaseLocation.Text = "Database: " + Settings.Default.RRDToolDatabase;
             this.minimizeToTrayToolStripMenuItem.Checked = Settings.Default.MinimizeToTray;
             this.acquisitionActiveToolStripMenuItem.Checked = Settings.Default.AcquisitionActive;
+            this.graphActiveToolStripMenuItem.Checked = Settings.Default.GraphActive;
+            foreach (CheckBox checkBoxChannel in this.channelsDockablePanel.CheckBoxChannels)
+            {
+                checkBoxChannel.CheckedChanged += new EventHandler(this.GraphUpdateRequested);
+            }
 
             // The GOES panel could not log while the window was not yet published.
             this.goesDockablePanel.updateLabelGOESUpdate();
@@ -57,6 +64,7 @@ namespace SID_monitor
             else
             {
                 StartAllTimers();
+                UpdateGraph();
             }
         }
 
@@ -200,6 +208,68 @@ namespace SID_monitor
             RRDToolConnection.ExecuteRRDTool(command, RRDToolProcess.ShowOptions.ErrorsOnly);
 
             updateLabelsADC();
+        }
+        #endregion
+
+        #region Graph
+        /// <summary>
+        /// Draws the ticked channels over the range the Date panel selects, with the sun shading
+        /// and the GOES flux ticked in the GOES panel.
+        /// </summary>
+        private void UpdateGraph()
+        {
+            if (!File.Exists(Settings.Default.RRDToolDatabase))
+                return;
+
+            DateTime start, end;
+            if (this.dateDockablePanel.GraphTodayChecked)
+            {
+                start = DateTime.UtcNow.Date;
+                end = start.AddDays(1);
+            }
+            else if (this.dateDockablePanel.GraphLast24HoursChecked)
+            {
+                end = DateTime.UtcNow;
+                start = end.AddHours(-24);
+            }
+            else if (this.dateDockablePanel.GraphSelectDateChecked)
+            {
+                start = this.dateDockablePanel.MonthCalendarSelectionStart.Date;
+                end = this.dateDockablePanel.MonthCalendarSelectionEnd.Date.AddDays(1);
+            }
+            else
+            {
+                start = this.dateDockablePanel.DateTimePickerStart;
+                end = this.dateDockablePanel.DateTimePickerEnd;
+            }
+
+            string[] dataSources = dsChannels.Where(i => this.channelsDockablePanel.CheckBoxChannels[i].Checked)
+                                             .Select(i => Settings.ChannelStationCodes[i]).ToArray();
+            string imageFile = Path.Combine(Path.GetTempPath(), "SID_monitor_graph.png");
+            File.Delete(imageFile);
+            RRDToolConnection.ExecuteRRDTool(
+                RRDToolGraph.CreateRRDToolGraphCommand(imageFile, Settings.Default.RRDToolDatabase, start, end, dataSources, true, false,
+                                                       Settings.Default.RRDToolGOES, this.goesDockablePanel.PrimaryGOESChecked, this.goesDockablePanel.SecondaryGOESChecked),
+                RRDToolProcess.ShowOptions.ErrorsOnly);
+
+            Image graph = RRDToolGraph.LoadGraph(imageFile);
+            if (graph != null)
+            {
+                if (this.pictureBoxGraph.Image != null)
+                    this.pictureBoxGraph.Image.Dispose();
+                this.pictureBoxGraph.Image = graph;
+                this.dateDockablePanel.GraphLastUpdateText = "          " + DateTime.UtcNow.ToString("dd MMM yyyy HH:mm:ss", CultureInfo.InvariantCulture) + " UTC";
+            }
+        }
+
+        private void GraphUpdateRequested(object sender, EventArgs e)
+        {
+            UpdateGraph();
+        }
+
+        private void goesDockablePanel_GOESShowChanged(object sender, GOESDockablePanel.GOESShowChangeEventArgs e)
+        {
+            UpdateGraph();
         }
         #endregion
 
@@ -378,6 +448,17 @@ namespace SID_monitor
         {
             Settings.Default.AcquisitionActive = !Settings.Default.AcquisitionActive;
             this.acquisitionActiveToolStripMenuItem.Checked = Settings.Default.AcquisitionActive;
+            this.graphActiveToolStripMenuItem.Checked = Settings.Default.GraphActive;
+            foreach (CheckBox checkBoxChannel in this.channelsDockablePanel.CheckBoxChannels)
+            {
+                checkBoxChannel.CheckedChanged += new EventHandler(this.GraphUpdateRequested);
+            }
+        }
+
+        private void graphActiveToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Settings.Default.GraphActive = !Settings.Default.GraphActive;
+            this.graphActiveToolStripMenuItem.Checked = Settings.Default.GraphActive;
         }
 
         private void minimizeToTrayToolStripMenuItem_Click(object sender, EventArgs e)

@@ -35,6 +35,8 @@ namespace SID_monitor
                     process.StartInfo.CreateNoWindow = true;
                     process.StartInfo.RedirectStandardOutput = true;
                     process.StartInfo.RedirectStandardError = true;
+                    // The program's times are UTC, and so are the time axes of the graphs.
+                    process.StartInfo.EnvironmentVariables["TZ"] = "UTC";
                     process.Start();
 
                     // Both streams are read while the program runs, so a long reply cannot fill a
