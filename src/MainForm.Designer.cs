@@ -43,6 +43,8 @@ namespace SID_monitor
             this.pictureBoxGraph = new System.Windows.Forms.PictureBox();
             this.timerADCUpdate = new System.Windows.Forms.Timer(this.components);
             this.timerGraphUpdate = new System.Windows.Forms.Timer(this.components);
+            this.timerGOESUpdate = new System.Windows.Forms.Timer(this.components);
+            this.backgroundWorkerGOES = new System.ComponentModel.BackgroundWorker();
             this.notifyIcon = new System.Windows.Forms.NotifyIcon(this.components);
             this.outputTextBoxDockablePanel = new SID_monitor.OutputTextBoxDockablePanel();
             this.goesDockablePanel = new SID_monitor.GOESDockablePanel();
@@ -228,8 +230,18 @@ namespace SID_monitor
             this.timerGraphUpdate.Interval = global::SID_monitor.Properties.Settings.Default.GraphUpdate;
             this.timerGraphUpdate.Tick += new System.EventHandler(this.GraphUpdateRequested);
             // 
+            // timerGOESUpdate
+            // 
+            this.timerGOESUpdate.Tick += new System.EventHandler(this.UpdateGOES);
+            // 
+            // backgroundWorkerGOES
+            // 
+            this.backgroundWorkerGOES.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorkerGOES_DoWork);
+            this.backgroundWorkerGOES.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorkerGOES_RunWorkerCompleted);
+            // 
             // goesDockablePanel
             // 
+            this.goesDockablePanel.GOESDownloadRequested += new System.EventHandler(this.UpdateGOES);
             this.goesDockablePanel.PrimaryGOESShowChanged += new SID_monitor.GOESDockablePanel.GOESShowChangeEventHandler(this.goesDockablePanel_GOESShowChanged);
             this.goesDockablePanel.SecondaryGOESShowChanged += new SID_monitor.GOESDockablePanel.GOESShowChangeEventHandler(this.goesDockablePanel_GOESShowChanged);
             // 
@@ -295,6 +307,8 @@ namespace SID_monitor
         private System.Windows.Forms.PictureBox pictureBoxGraph;
         public System.Windows.Forms.Timer timerADCUpdate;
         public System.Windows.Forms.Timer timerGraphUpdate;
+        private System.Windows.Forms.Timer timerGOESUpdate;
+        private System.ComponentModel.BackgroundWorker backgroundWorkerGOES;
         private System.Windows.Forms.NotifyIcon notifyIcon;
         public SID_monitor.OutputTextBoxDockablePanel outputTextBoxDockablePanel;
         public SID_monitor.GOESDockablePanel goesDockablePanel;

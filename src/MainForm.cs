@@ -74,6 +74,7 @@ namespace SID_monitor
             CloseChannelPorts();
             this.timerADCUpdate.Enabled = false;
             this.timerGraphUpdate.Enabled = false;
+            this.timerGOESUpdate.Enabled = false;
             updateLabelsADC();
             updateLabelsGraph();
         }
@@ -83,6 +84,10 @@ namespace SID_monitor
             OpenChannelPorts();
             this.timerADCUpdate.Enabled = Settings.Default.AcquisitionActive;
             this.timerGraphUpdate.Enabled = Settings.Default.GraphActive;
+            // A GOES update of 0 means never.
+            if (Settings.Default.GOESUpdate > 0)
+                this.timerGOESUpdate.Interval = Settings.Default.GOESUpdate;
+            this.timerGOESUpdate.Enabled = Settings.Default.GOESUpdate > 0;
             updateLabelsADC();
             updateLabelsGraph();
         }
@@ -270,6 +275,29 @@ namespace SID_monitor
         private void goesDockablePanel_GOESShowChanged(object sender, GOESDockablePanel.GOESShowChangeEventArgs e)
         {
             UpdateGraph();
+        }
+        #endregion
+
+        #region GOES
+        /// <summary>
+        /// Downloads the GOES flux in the background; a request while one runs is dropped.
+        /// </summary>
+        private void UpdateGOES(object sender, EventArgs e)
+        {
+            if (!this.backgroundWorkerGOES.IsBusy)
+                this.backgroundWorkerGOES.RunWorkerAsync(this.outputTextBoxDockablePanel.Handle);
+        }
+
+        private void backgroundWorkerGOES_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        {
+            GOES.DownloadGOESData((IntPtr)e.Argument);
+        }
+
+        private void backgroundWorkerGOES_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            if (e.Error != null)
+                this.outputTextBoxDockablePanel.AddOutputTextErrorMessage("GOES update failed: " + e.Error.Message + "\n");
+            this.goesDockablePanel.updateLabelGOESUpdate();
         }
         #endregion
 
