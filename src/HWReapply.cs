@@ -441,9 +441,9 @@ namespace SID_monitor
             rrd_Template = rrd_Template.TrimEnd(':') + " ";
             
 
-            // Buffer of up to 50 rows: column 0 is the timestamp, columns 1..n the values, with -1
+            // Buffer of up to 50 rows: column 0 is the timestamp, columns 1..n the values, with NaN
             // marking an unknown value.
-            Array totalData = Array.CreateInstance(typeof(long), new int[] { 50, dsNames.Length + 1 });
+            Array totalData = Array.CreateInstance(typeof(double), new int[] { 50, dsNames.Length + 1 });
             Regex regexData = new Regex(pattern2, RegexOptions.Compiled | RegexOptions.Multiline);
             int count1 = 0;
             Match mD1 = regexData.Match(resultString);
@@ -466,16 +466,15 @@ namespace SID_monitor
                 // A line whose timestamp does not parse is counted in count1 but never buffered.
                 if (ulong.TryParse(mD1.Groups["time"].Value, NumberStyles.Integer, CultureInfo.InvariantCulture, out curTime))
                 {
-                    totalData.SetValue((long)curTime, dataCount1, 0);
+                    totalData.SetValue((double)curTime, dataCount1, 0);
                     bool isExtractInfo = false;
                     for (int i = 0; i < dsNames.Length; i++)
                     {
-                        int val;
-                        // Only whole numbers are kept; "nan" or a value with a nonzero fraction
-                        // becomes -1 and is sent as U.
-                        if (!int.TryParse(mD1.Groups[dsNames[i]].Value, NumberStyles.Float, CultureInfo.InvariantCulture, out val))
+                        double val;
+                        // "nan" or any other text that is not a number becomes NaN and is sent as U.
+                        if (!double.TryParse(mD1.Groups[dsNames[i]].Value, NumberStyles.Float, CultureInfo.InvariantCulture, out val) || double.IsNaN(val))
                         {
-                            totalData.SetValue(-1, dataCount1, i + 1);
+                            totalData.SetValue(double.NaN, dataCount1, i + 1);
                         }
                         else
                         {
@@ -505,8 +504,7 @@ namespace SID_monitor
                         values += totalData.GetValue(i, 0);
                         for (int j = 0; j < dsNames.Length; j++)
                         {
-                            // Any negative value, not only the -1 marker, is written as U.
-                            if ((long)totalData.GetValue(i, j + 1) > -1) values += ":" + totalData.GetValue(i, j + 1);
+                            if (!double.IsNaN((double)totalData.GetValue(i, j + 1))) values += ":" + ((double)totalData.GetValue(i, j + 1)).ToString("R");
                             else values += ":U";
                         }
                         values += " ";

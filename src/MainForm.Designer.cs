@@ -32,6 +32,7 @@ namespace SID_monitor
             this.acquisitionActiveToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.graphActiveToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.sunriseSunsetToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.hwReapplyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparatorOptions = new System.Windows.Forms.ToolStripSeparator();
             this.optionsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.statusStrip = new System.Windows.Forms.StatusStrip();
@@ -123,6 +124,7 @@ namespace SID_monitor
             this.sunriseSunsetToolStripMenuItem,
             this.minimizeToTrayToolStripMenuItem,
             this.toolStripSeparatorOptions,
+            this.hwReapplyToolStripMenuItem,
             this.optionsToolStripMenuItem});
             this.toolsToolStripMenuItem.Name = "toolsToolStripMenuItem";
             this.toolsToolStripMenuItem.Text = "&Tools";
@@ -154,6 +156,12 @@ namespace SID_monitor
             // toolStripSeparatorOptions
             // 
             this.toolStripSeparatorOptions.Name = "toolStripSeparatorOptions";
+            // 
+            // hwReapplyToolStripMenuItem
+            // 
+            this.hwReapplyToolStripMenuItem.Name = "hwReapplyToolStripMenuItem";
+            this.hwReapplyToolStripMenuItem.Text = "&Reapply Forecast Parameters...";
+            this.hwReapplyToolStripMenuItem.Click += new System.EventHandler(this.hwReapplyToolStripMenuItem_Click);
             // 
             // optionsToolStripMenuItem
             // 
@@ -297,6 +305,7 @@ namespace SID_monitor
         private System.Windows.Forms.ToolStripMenuItem graphActiveToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem sunriseSunsetToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparatorOptions;
+        private System.Windows.Forms.ToolStripMenuItem hwReapplyToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem optionsToolStripMenuItem;
         private System.Windows.Forms.StatusStrip statusStrip;
         public System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabelDatabaseLocation;

@@ -399,6 +399,14 @@ namespace SID_monitor
             return command;
         }
 
+        /// <summary>
+        /// The averages of a database from a start time to now.
+        /// </summary>
+        public string CreateRRDToolFetchCommand(string file, ulong start)
+        {
+            return "fetch \"" + file + "\" AVERAGE --start " + start;
+        }
+
         private static string Hundredths(int value)
         {
             return (value / 100.0).ToString(CultureInfo.InvariantCulture);
@@ -462,6 +470,12 @@ namespace SID_monitor
             {
                 options.ShowDialog(this);
             }
+        }
+
+        private void hwReapplyToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // Not modal: its Cancel button stops a running reapply and leaves the dialog open.
+            new HWReapply().Show(this);
         }
 
         private void sunriseSunsetToolStripMenuItem_Click(object sender, EventArgs e)
