@@ -503,6 +503,11 @@ namespace SID_monitor
             this.graphActiveToolStripMenuItem.Checked = Settings.Default.GraphActive;
         }
 
+        private void generateReportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new GenerateReportForm().Show(this);
+        }
+
         private void minimizeToTrayToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // The settings' change handler ticks the menu item.

@@ -83,6 +83,33 @@ static class Ui
         });
     }
 
+    /// <summary>
+    /// While it lives, a file dialog that opens takes that file name and is confirmed.
+    /// </summary>
+    public static IDisposable AnswerFileDialog(string filename)
+    {
+        return Run(() =>
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+            timer.Interval = 100;
+            timer.Tick += (sender, e) =>
+            {
+                foreach (Form form in Application.OpenForms.OfType<Form>().ToArray())
+                {
+                    Button save = All(form).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Save" || b.Text.Replace("&", "") == "Open");
+                    ComboBox name = All(form).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                    if (save != null && name != null && !(form is MainForm))
+                    {
+                        name.Text = filename;
+                        save.PerformClick();
+                    }
+                }
+            };
+            timer.Start();
+            return (IDisposable)timer;
+        });
+    }
+
     /// <summary>The control of that name within the window, shown or not.</summary>
     public static T Find<T>(Control root, string name) where T : Control
     {
