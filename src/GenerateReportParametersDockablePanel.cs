@@ -608,7 +608,7 @@ namespace SID_monitor
         /// </summary>
         /// <param name="DatabaseDate">Date of database to be created</param>
         /// <returns>Database name and path as a string.</returns>
-        private static string CreateChannelsDatabaseName(DateTime DatabaseDate)
+        internal static string CreateChannelsDatabaseName(DateTime DatabaseDate)
         {
             DateTime now = DateTime.UtcNow;
 
@@ -631,7 +631,7 @@ namespace SID_monitor
         /// </summary>
         /// <param name="DatabaseDate">Date of database to be created</param>
         /// <returns>Database name and path as a string.</returns>
-        private static string CreateGOESDatabaseName(DateTime DatabaseDate)
+        internal static string CreateGOESDatabaseName(DateTime DatabaseDate)
         {
             DateTime now = DateTime.UtcNow;
 

@@ -508,6 +508,11 @@ namespace SID_monitor
             new GenerateReportForm().Show(this);
         }
 
+        private void viewReportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new ViewReportForm().Show(this);
+        }
+
         private void minimizeToTrayToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // The settings' change handler ticks the menu item.
