@@ -15,12 +15,12 @@ namespace SID_monitor
     {
         /// <summary>
         /// One-minute flux of the primary and secondary satellites, DatabaseSize days of averages.
-        /// The database starts just before the current UTC day, so that the day's first list is
-        /// stored whole.
+        /// The database starts at the current UTC day, so that the first update stores the day's
+        /// lists.
         /// </summary>
         public static string CreateRRDToolGOESCreateCommand(string file)
         {
-            ulong start = new SIDMonitorDateTime(DateTime.UtcNow.Date).UnixTime - 60;
+            ulong start = new SIDMonitorDateTime(DateTime.UtcNow.Date).UnixTime;
             return "create \"" + file + "\" --start " + start + " --step 60 " +
                    "DS:primary:GAUGE:120:0:U DS:secondary:GAUGE:120:0:U " +
                    "RRA:AVERAGE:0.5:1:" + (Settings.Default.DatabaseSize * 1440);

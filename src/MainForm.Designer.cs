@@ -49,6 +49,8 @@ namespace SID_monitor
             this.timerGraphUpdate = new System.Windows.Forms.Timer(this.components);
             this.timerGOESUpdate = new System.Windows.Forms.Timer(this.components);
             this.backgroundWorkerGOES = new System.ComponentModel.BackgroundWorker();
+            this.timerMailCheck = new System.Windows.Forms.Timer(this.components);
+            this.timerHistoryCheck = new System.Windows.Forms.Timer(this.components);
             this.notifyIcon = new System.Windows.Forms.NotifyIcon(this.components);
             this.outputTextBoxDockablePanel = new SID_monitor.OutputTextBoxDockablePanel();
             this.goesDockablePanel = new SID_monitor.GOESDockablePanel();
@@ -271,6 +273,16 @@ namespace SID_monitor
             this.backgroundWorkerGOES.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorkerGOES_DoWork);
             this.backgroundWorkerGOES.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorkerGOES_RunWorkerCompleted);
             // 
+            // timerMailCheck
+            // 
+            this.timerMailCheck.Interval = 3600000;
+            this.timerMailCheck.Tick += new System.EventHandler(this.timerMailCheck_Tick);
+            // 
+            // timerHistoryCheck
+            // 
+            this.timerHistoryCheck.Interval = 60000;
+            this.timerHistoryCheck.Tick += new System.EventHandler(this.timerHistoryCheck_Tick);
+            // 
             // goesDockablePanel
             // 
             this.goesDockablePanel.GOESDownloadRequested += new System.EventHandler(this.UpdateGOES);
@@ -345,6 +357,8 @@ namespace SID_monitor
         public System.Windows.Forms.Timer timerGraphUpdate;
         private System.Windows.Forms.Timer timerGOESUpdate;
         private System.ComponentModel.BackgroundWorker backgroundWorkerGOES;
+        private System.Windows.Forms.Timer timerMailCheck;
+        private System.Windows.Forms.Timer timerHistoryCheck;
         private System.Windows.Forms.NotifyIcon notifyIcon;
         public SID_monitor.OutputTextBoxDockablePanel outputTextBoxDockablePanel;
         public SID_monitor.GOESDockablePanel goesDockablePanel;

@@ -4,6 +4,8 @@ using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Net.Mail;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 using SID_monitor.Properties;
@@ -75,6 +77,8 @@ namespace SID_monitor
             this.timerADCUpdate.Enabled = false;
             this.timerGraphUpdate.Enabled = false;
             this.timerGOESUpdate.Enabled = false;
+            this.timerMailCheck.Enabled = false;
+            this.timerHistoryCheck.Enabled = false;
             updateLabelsADC();
             updateLabelsGraph();
         }
@@ -88,6 +92,9 @@ namespace SID_monitor
             if (Settings.Default.GOESUpdate > 0)
                 this.timerGOESUpdate.Interval = Settings.Default.GOESUpdate;
             this.timerGOESUpdate.Enabled = Settings.Default.GOESUpdate > 0;
+            this.timerMailCheck.Interval = Settings.Default.SendMailHourly ? 3600000 : 86400000;
+            this.timerMailCheck.Enabled = Settings.Default.SendMailUponEventDetection;
+            this.timerHistoryCheck.Enabled = true;
             updateLabelsADC();
             updateLabelsGraph();
         }
@@ -301,6 +308,113 @@ namespace SID_monitor
         }
         #endregion
 
+        #region Alert mail and history
+        /// <summary>
+        /// Looks for Holt-Winters failures of the channels over the last check period, and when
+        /// there are any, mails them, with their graph when SendMailWithGraph.
+        /// </summary>
+        private void timerMailCheck_Tick(object sender, EventArgs e)
+        {
+            DateTime end = DateTime.UtcNow;
+            DateTime start = end.AddMilliseconds(-this.timerMailCheck.Interval);
+            string period = start.ToString("dd MMM yyyy HH:mm", CultureInfo.InvariantCulture) + " - " + end.ToString("dd MMM yyyy HH:mm", CultureInfo.InvariantCulture) + " UTC";
+
+            // A fetch of the FAILURES archive gives 1 where a data source failed.
+            string reply = RRDToolConnection.ExecuteRRDTool(
+                "fetch \"" + Settings.Default.RRDToolDatabase + "\" FAILURES --start " + new SIDMonitorDateTime(start).UnixTime + " --end " + new SIDMonitorDateTime(end).UnixTime,
+                RRDToolProcess.ShowOptions.ErrorsOnly);
+            string[] lines = reply.Split('\n');
+            string[] dataSources = lines[0].Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            string failures = string.Empty;
+            foreach (Match row in Regex.Matches(reply, @"^(\d+):(.*)$", RegexOptions.Multiline))
+            {
+                string[] values = row.Groups[2].Value.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                for (int i = 0; i < values.Length && i < dataSources.Length; i++)
+                {
+                    double value;
+                    if (dataSources[i] != "sun" && double.TryParse(values[i], NumberStyles.Float, CultureInfo.InvariantCulture, out value) && value > 0)
+                        failures += dataSources[i] + " at " + new SIDMonitorDateTime(ulong.Parse(row.Groups[1].Value)).WinTime.ToString("dd MMM yyyy HH:mm:ss", CultureInfo.InvariantCulture) + " UTC\n";
+                }
+            }
+
+            if (failures.Length == 0)
+            {
+                this.outputTextBoxDockablePanel.AddOutputTextMessage("No unexpected behaviour detected (" + period + ").\n");
+                return;
+            }
+
+            try
+            {
+                using (MailMessage mail = new MailMessage(Settings.Default.SendMailFrom, Settings.Default.SendMailTo))
+                using (SmtpClient client = new SmtpClient(Settings.Default.SMTPServerAddress, Settings.Default.SMTPServerPort))
+                {
+                    mail.Subject = "SID Monitor: unexpected behaviour detected";
+                    mail.Body = "Unexpected behaviour detected (" + period + "):\n\n" + failures;
+                    if (Settings.Default.SendMailWithGraph)
+                    {
+                        string imageFile = Path.Combine(Path.GetTempPath(), "SID_monitor_mail.png");
+                        File.Delete(imageFile);
+                        RRDToolConnection.ExecuteRRDTool(
+                            RRDToolGraph.CreateRRDToolGraphCommand(imageFile, Settings.Default.RRDToolDatabase, start, end,
+                                                                   dsChannels.Select(i => Settings.ChannelStationCodes[i]).ToArray(), true, true, Settings.Default.RRDToolGOES, false, false),
+                            RRDToolProcess.ShowOptions.ErrorsOnly);
+                        if (File.Exists(imageFile))
+                            mail.Attachments.Add(new Attachment(new MemoryStream(File.ReadAllBytes(imageFile)), "graph.png", "image/png"));
+                    }
+                    client.Send(mail);
+                }
+                this.outputTextBoxDockablePanel.AddOutputTextMessage("Unexpected behaviour detected (" + period + "), mail sent to " + Settings.Default.SendMailTo + ".\n");
+            }
+            catch (Exception ex)
+            {
+                this.outputTextBoxDockablePanel.AddOutputTextErrorMessage("Cannot send the alert mail: " + ex.Message + "\n");
+            }
+        }
+
+        /// <summary>
+        /// At a new UTC month, the channels and GOES databases move to the history folder, under
+        /// the names the report windows read, and new ones are created.
+        /// </summary>
+        private void timerHistoryCheck_Tick(object sender, EventArgs e)
+        {
+            MoveToHistory(Settings.Default.RRDToolDatabase, GenerateReportParametersDockablePanel.CreateChannelsDatabaseName, CreateRRDToolCreateCommand());
+            // The GOES database is left alone while a download writes it.
+            if (!this.backgroundWorkerGOES.IsBusy)
+            {
+                MoveToHistory(Settings.Default.RRDToolGOES, GenerateReportParametersDockablePanel.CreateGOESDatabaseName, GOES.CreateRRDToolGOESCreateCommand(Settings.Default.RRDToolGOES));
+                this.goesDockablePanel.updateLabelGOESUpdate();
+            }
+        }
+
+        private void MoveToHistory(string database, Func<DateTime, string> historyName, string createCommand)
+        {
+            DateTime lastUpdate;
+            try
+            {
+                lastUpdate = RRDTool.getLastDatabaseUpdateTime(database, this.outputTextBoxDockablePanel.Handle).WinTime;
+            }
+            catch
+            {
+                return;
+            }
+            if (lastUpdate.Year == DateTime.UtcNow.Year && lastUpdate.Month == DateTime.UtcNow.Month)
+                return;
+
+            string history = historyName(lastUpdate);
+            try
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(history));
+                File.Move(database, history);
+                this.outputTextBoxDockablePanel.AddOutputTextMessage("Database \"" + database + "\" moved to \"" + history + "\".\n");
+                RRDToolConnection.ExecuteRRDTool(createCommand, RRDToolProcess.ShowOptions.ErrorsAndStdOut);
+            }
+            catch (Exception ex)
+            {
+                this.outputTextBoxDockablePanel.AddOutputTextErrorMessage("Cannot move database \"" + database + "\" to \"" + history + "\": " + ex.Message + "\n");
+            }
+        }
+        #endregion
+
         #region RRDTool commands
         /// <summary>
         /// Lists the active channels; each one has a data source named by its station code.
@@ -321,7 +435,7 @@ namespace SID_monitor
         public string CreateRRDToolCreateCommand()
         {
             return CreateRRDToolCreateCommand(Settings.Default.RRDToolDatabase,
-                                              new SIDMonitorDateTime(DateTime.UtcNow).UnixTime - 10,
+                                              new SIDMonitorDateTime(DateTime.UtcNow).UnixTime,
                                               Settings.Default.ForecastAlpha,
                                               Settings.Default.ForecastBeta,
                                               Settings.Default.ForecastGammaSeasonal,

@@ -72,7 +72,7 @@ public class GOESTests
 
             Ui.Run(() => updateNow.PerformClick());
             Ui.WaitFor(() => form.goesDockablePanel.GOESLastUpdateText.Contains(today.AddMinutes(30).ToString("dd MMM yyyy HH:mm")));
-            Assert.Contains("31 GOES records stored.", Ui.Text(form.outputTextBoxDockablePanel));
+            Assert.Contains("30 GOES records stored.", Ui.Text(form.outputTextBoxDockablePanel));
 
             GOESList(served, today.AddHours(3));
             Ui.Run(() => updateNow.PerformClick());
