@@ -54,17 +54,12 @@ namespace SID_monitor
             GenerateReportParametersDockablePanel parameters = this.generateReportParametersDockablePanel;
             string channel = parameters.ComboBoxChannelSelectedItem;
             string[] dataSources = (channel == GenerateReportParametersDockablePanel.allChannelsString) ? StationCodes : new string[] { channel };
-            string imageFile = Path.Combine(Path.GetTempPath(), "SID_monitor_report.png");
-            File.Delete(imageFile);
-            RRDToolConnection.ExecuteRRDTool(
-                RRDToolGraph.CreateRRDToolGraphCommand(imageFile, parameters.TextBoxChannelsDatabaseFilename, GraphDate, GraphDate.AddDays(1), dataSources,
-                                                       parameters.ShowSunEnabled && parameters.ShowSunChecked,
-                                                       parameters.ShowForecastEnabled && parameters.ShowForecastChecked,
-                                                       parameters.LabelGOESDatabaseFilename,
-                                                       parameters.ShowPrimaryGOESEnabled && parameters.ShowPrimaryGOESChecked,
-                                                       parameters.ShowSecondaryGOESEnabled && parameters.ShowSecondaryGOESChecked),
-                RRDToolProcess.ShowOptions.ErrorsOnly);
-            SetGraph(RRDToolGraph.LoadGraph(imageFile));
+            SetGraph(RRDToolGraph.DrawGraph(parameters.TextBoxChannelsDatabaseFilename, GraphDate, GraphDate.AddDays(1), dataSources,
+                                            parameters.ShowSunEnabled && parameters.ShowSunChecked,
+                                            parameters.ShowForecastEnabled && parameters.ShowForecastChecked,
+                                            parameters.LabelGOESDatabaseFilename,
+                                            parameters.ShowPrimaryGOESEnabled && parameters.ShowPrimaryGOESChecked,
+                                            parameters.ShowSecondaryGOESEnabled && parameters.ShowSecondaryGOESChecked));
         }
 
         private void SetGraph(Image graph)

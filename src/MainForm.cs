@@ -257,14 +257,8 @@ namespace SID_monitor
 
             string[] dataSources = dsChannels.Where(i => this.channelsDockablePanel.CheckBoxChannels[i].Checked)
                                              .Select(i => Settings.ChannelStationCodes[i]).ToArray();
-            string imageFile = Path.Combine(Path.GetTempPath(), "SID_monitor_graph.png");
-            File.Delete(imageFile);
-            RRDToolConnection.ExecuteRRDTool(
-                RRDToolGraph.CreateRRDToolGraphCommand(imageFile, Settings.Default.RRDToolDatabase, start, end, dataSources, true, false,
-                                                       Settings.Default.RRDToolGOES, this.goesDockablePanel.PrimaryGOESChecked, this.goesDockablePanel.SecondaryGOESChecked),
-                RRDToolProcess.ShowOptions.ErrorsOnly);
-
-            Image graph = RRDToolGraph.LoadGraph(imageFile);
+            Image graph = RRDToolGraph.DrawGraph(Settings.Default.RRDToolDatabase, start, end, dataSources, true, false, Settings.Default.RRDToolGOES,
+                                                 this.goesDockablePanel.PrimaryGOESChecked, this.goesDockablePanel.SecondaryGOESChecked);
             if (graph != null)
             {
                 if (this.pictureBoxGraph.Image != null)
@@ -352,14 +346,17 @@ namespace SID_monitor
                     mail.Body = "Unexpected behaviour detected (" + period + "):\n\n" + failures;
                     if (Settings.Default.SendMailWithGraph)
                     {
-                        string imageFile = Path.Combine(Path.GetTempPath(), "SID_monitor_mail.png");
-                        File.Delete(imageFile);
-                        RRDToolConnection.ExecuteRRDTool(
-                            RRDToolGraph.CreateRRDToolGraphCommand(imageFile, Settings.Default.RRDToolDatabase, start, end,
-                                                                   dsChannels.Select(i => Settings.ChannelStationCodes[i]).ToArray(), true, true, Settings.Default.RRDToolGOES, false, false),
-                            RRDToolProcess.ShowOptions.ErrorsOnly);
-                        if (File.Exists(imageFile))
-                            mail.Attachments.Add(new Attachment(new MemoryStream(File.ReadAllBytes(imageFile)), "graph.png", "image/png"));
+                        using (Image graph = RRDToolGraph.DrawGraph(Settings.Default.RRDToolDatabase, start, end, dsChannels.Select(i => Settings.ChannelStationCodes[i]).ToArray(),
+                                                                    true, true, Settings.Default.RRDToolGOES, false, false))
+                        {
+                            if (graph != null)
+                            {
+                                MemoryStream png = new MemoryStream();
+                                graph.Save(png, System.Drawing.Imaging.ImageFormat.Png);
+                                png.Position = 0;
+                                mail.Attachments.Add(new Attachment(png, "graph.png", "image/png"));
+                            }
+                        }
                     }
                     client.Send(mail);
                 }

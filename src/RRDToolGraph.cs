@@ -99,16 +99,29 @@ namespace SID_monitor
         }
 
         /// <summary>
-        /// The graph rrdtool drew, copied into a bitmap of its own so that the file stays free.
-        /// Null when rrdtool drew none.
+        /// Draws the graph of CreateRRDToolGraphCommand, copied into a bitmap of its own; null
+        /// when rrdtool drew none.
         /// </summary>
-        public static Image LoadGraph(string imageFile)
+        public static Image DrawGraph(string channelsDatabase, DateTime start, DateTime end, string[] dataSources,
+                                      bool showSun, bool showForecast, string goesDatabase, bool showPrimaryGOES, bool showSecondaryGOES)
         {
-            if (!File.Exists(imageFile))
-                return null;
-            using (Image graph = Image.FromStream(new MemoryStream(File.ReadAllBytes(imageFile))))
+            string imageFile = Path.GetTempFileName();
+            try
             {
-                return new Bitmap(graph);
+                File.Delete(imageFile);
+                RRDToolConnection.ExecuteRRDTool(
+                    CreateRRDToolGraphCommand(imageFile, channelsDatabase, start, end, dataSources, showSun, showForecast, goesDatabase, showPrimaryGOES, showSecondaryGOES),
+                    RRDToolProcess.ShowOptions.ErrorsOnly);
+                if (!File.Exists(imageFile))
+                    return null;
+                using (Image graph = Image.FromStream(new MemoryStream(File.ReadAllBytes(imageFile))))
+                {
+                    return new Bitmap(graph);
+                }
+            }
+            finally
+            {
+                File.Delete(imageFile);
             }
         }
 

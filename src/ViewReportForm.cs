@@ -75,17 +75,12 @@ namespace SID_monitor
                 return;
 
             DateTime day = (DateTime)view.Row["Date"];
-            string imageFile = Path.Combine(Path.GetTempPath(), "SID_monitor_view.png");
-            File.Delete(imageFile);
-            RRDToolConnection.ExecuteRRDTool(
-                RRDToolGraph.CreateRRDToolGraphCommand(imageFile, parameters.LabelChannelsDatabaseFilename, day, day.AddDays(1), new string[] { (string)view.Row["StationCode"] },
-                                                       parameters.ShowSunEnabled && parameters.ShowSunChecked,
-                                                       parameters.ShowForecastEnabled && parameters.ShowForecastChecked,
-                                                       parameters.LabelGOESDatabaseFilename,
-                                                       parameters.ShowPrimaryGOESEnabled && parameters.ShowPrimaryGOESChecked,
-                                                       parameters.ShowSecondaryGOESEnabled && parameters.ShowSecondaryGOESChecked),
-                RRDToolProcess.ShowOptions.ErrorsOnly);
-            SetGraph(RRDToolGraph.LoadGraph(imageFile));
+            SetGraph(RRDToolGraph.DrawGraph(parameters.LabelChannelsDatabaseFilename, day, day.AddDays(1), new string[] { (string)view.Row["StationCode"] },
+                                            parameters.ShowSunEnabled && parameters.ShowSunChecked,
+                                            parameters.ShowForecastEnabled && parameters.ShowForecastChecked,
+                                            parameters.LabelGOESDatabaseFilename,
+                                            parameters.ShowPrimaryGOESEnabled && parameters.ShowPrimaryGOESChecked,
+                                            parameters.ShowSecondaryGOESEnabled && parameters.ShowSecondaryGOESChecked));
         }
 
         private void SetGraph(Image graph)
