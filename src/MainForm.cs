@@ -601,11 +601,6 @@ namespace SID_monitor
         {
             Settings.Default.AcquisitionActive = !Settings.Default.AcquisitionActive;
             this.acquisitionActiveToolStripMenuItem.Checked = Settings.Default.AcquisitionActive;
-            this.graphActiveToolStripMenuItem.Checked = Settings.Default.GraphActive;
-            foreach (CheckBox checkBoxChannel in this.channelsDockablePanel.CheckBoxChannels)
-            {
-                checkBoxChannel.CheckedChanged += new EventHandler(this.GraphUpdateRequested);
-            }
         }
 
         private void graphActiveToolStripMenuItem_Click(object sender, EventArgs e)
