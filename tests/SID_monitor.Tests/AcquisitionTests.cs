@@ -37,7 +37,7 @@ public class AcquisitionTests
             Assert.InRange(level, 400, 3600);
             Assert.Equal("U", row[2]);
             double sun = SunriseSunset.SunAltitude(new SIDMonitorDateTime(ulong.Parse(row[0].TrimEnd(':'))).WinTime);
-            Assert.Equal(sun, double.Parse(row[3], CultureInfo.InvariantCulture), 1);
+            Assert.InRange(double.Parse(row[3], CultureInfo.InvariantCulture), sun - 0.05, sun + 0.05);
         }
         finally
         {
