@@ -194,6 +194,8 @@ namespace SID_monitor
         private void timerADCUpdate_Tick(object sender, EventArgs e)
         {
             OpenChannelPorts();
+            // The first reading of a new month goes into a new database.
+            MoveToHistory(Settings.Default.RRDToolDatabase, GenerateReportParametersDockablePanel.CreateChannelsDatabaseName, CreateRRDToolCreateCommand());
 
             DateTime now = DateTime.UtcNow;
             string template = string.Empty;
@@ -427,12 +429,13 @@ namespace SID_monitor
         }
 
         /// <summary>
-        /// Creates the channels database from the settings, starting now.
+        /// Creates the channels database from the settings, starting ten seconds ago as rrdtool's
+        /// own default does, so that a reading of this second can be stored.
         /// </summary>
         public string CreateRRDToolCreateCommand()
         {
             return CreateRRDToolCreateCommand(Settings.Default.RRDToolDatabase,
-                                              new SIDMonitorDateTime(DateTime.UtcNow).UnixTime,
+                                              new SIDMonitorDateTime(DateTime.UtcNow.AddSeconds(-10)).UnixTime,
                                               Settings.Default.ForecastAlpha,
                                               Settings.Default.ForecastBeta,
                                               Settings.Default.ForecastGammaSeasonal,

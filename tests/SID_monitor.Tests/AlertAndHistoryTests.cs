@@ -19,7 +19,7 @@ public class AlertAndHistoryTests
     {
         Ui.Run(() =>
         {
-            object component = typeof(MainForm).GetField(timer, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            object component = typeof(MainForm).GetField(timer, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
             typeof(Timer).GetMethod("OnTick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(component, new object[] { EventArgs.Empty });
         });
     }
@@ -105,13 +105,18 @@ public class AlertAndHistoryTests
             Station.Rrd("update \"" + Settings.Default.RRDToolDatabase + "\" " + (start + 10) + ":1234:-5");
             Station.Rrd("create \"" + Settings.Default.RRDToolGOES + "\" --start " + start + " --step 60 DS:primary:GAUGE:120:0:U DS:secondary:GAUGE:120:0:U RRA:AVERAGE:0.5:1:100");
 
+            // Acquisition runs: its tick comes before the history check.
+            Tick(form, "timerADCUpdate");
             Tick(form, "timerHistoryCheck");
 
             string channelsHistory = GenerateReportParametersDockablePanel.CreateChannelsDatabaseName(lastMonth);
             string goesHistory = GenerateReportParametersDockablePanel.CreateGOESDatabaseName(lastMonth);
             Assert.Contains("1.2340000000e+03", Station.Rrd("fetch \"" + channelsHistory + "\" AVERAGE --start " + start + " --end " + (start + 10)));
+            Assert.Equal(start + 10, ulong.Parse(Station.Rrd("last \"" + channelsHistory + "\"").Trim()));
             Assert.True(File.Exists(goesHistory));
             Assert.True(ulong.Parse(Station.Rrd("last \"" + Settings.Default.RRDToolDatabase + "\"").Trim()) > start + 86400);
+            // The tick's sun altitude went into the new database.
+            Assert.NotEqual("U", Station.Rrd("lastupdate \"" + Settings.Default.RRDToolDatabase + "\"").Trim().Split(' ').Last());
             Assert.True(ulong.Parse(Station.Rrd("last \"" + Settings.Default.RRDToolGOES + "\"").Trim()) > start + 86400);
 
             Ui.Run(() =>
