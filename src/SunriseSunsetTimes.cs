@@ -344,11 +344,10 @@ namespace SID_monitor
 			// 
 			// labelLocation
 			// 
-			this.labelLocation.AutoSize = true;
 			this.labelLocation.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.labelLocation.Location = new System.Drawing.Point(70, 56);
 			this.labelLocation.Name = "labelLocation";
-			this.labelLocation.Size = new System.Drawing.Size(130, 15);
+			this.labelLocation.Size = new System.Drawing.Size(200, 17);
 			this.labelLocation.TabIndex = 27;
 			this.labelLocation.Text = "XX XX XXN XXX XX XXE";
 			// 
