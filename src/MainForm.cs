@@ -430,12 +430,15 @@ namespace SID_monitor
 
         /// <summary>
         /// Creates the channels database from the settings, starting ten seconds ago as rrdtool's
-        /// own default does, so that a reading of this second can be stored.
+        /// own default does, so that a reading of this second can be stored; but not before the
+        /// month's first second, or the history check would take the new file for last month's.
         /// </summary>
         public string CreateRRDToolCreateCommand()
         {
+            DateTime now = DateTime.UtcNow;
+            DateTime monthStart = new DateTime(now.Year, now.Month, 1, 0, 0, 0, DateTimeKind.Utc);
             return CreateRRDToolCreateCommand(Settings.Default.RRDToolDatabase,
-                                              new SIDMonitorDateTime(DateTime.UtcNow.AddSeconds(-10)).UnixTime,
+                                              new SIDMonitorDateTime(now.AddSeconds(-10) < monthStart ? monthStart : now.AddSeconds(-10)).UnixTime,
                                               Settings.Default.ForecastAlpha,
                                               Settings.Default.ForecastBeta,
                                               Settings.Default.ForecastGammaSeasonal,
