@@ -210,10 +210,11 @@ namespace SID_monitor
 
         private void radioButtonSelectRange_CheckedChanged(object sender, EventArgs e)
         {
+            // Outside the if so the pickers are disabled again when another option is picked.
+            this.dateTimePickerStartTime.Enabled = this.radioButtonSelectRange.Checked;
+            this.dateTimePickerEndTime.Enabled = this.radioButtonSelectRange.Checked;
             if (this.radioButtonSelectRange.Checked)
             {
-                this.dateTimePickerStartTime.Enabled = true;
-                this.dateTimePickerEndTime.Enabled = true;
                 // A request is raised right away, so the hint is not needed.
                 this.labelRefreshGraph.Visible = false;
                 OnGraphUpdateRequested(e);

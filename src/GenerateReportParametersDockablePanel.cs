@@ -621,7 +621,7 @@ namespace SID_monitor
             }
             else
             {
-                return (Path.Combine(Path.GetFullPath(Properties.Settings.Default.HistoryDatabaseFolder) + "\\" + DatabaseDate.ToString("MMyy"),
+                return (Path.Combine(PanelDatabase.FullPath(Properties.Settings.Default.HistoryDatabaseFolder) + "\\" + DatabaseDate.ToString("MMyy"),
                     Properties.Settings.Default.RRDToolChannelsSaveFilename + "." + DatabaseDate.ToString("MMyy") + ".rrd"));
             }
         }
@@ -642,7 +642,7 @@ namespace SID_monitor
             }
             else
             {
-                return (Path.Combine(Path.GetFullPath(Properties.Settings.Default.HistoryDatabaseFolder) + "\\" + DatabaseDate.ToString("MMyy"), 
+                return (Path.Combine(PanelDatabase.FullPath(Properties.Settings.Default.HistoryDatabaseFolder) + "\\" + DatabaseDate.ToString("MMyy"), 
                     Properties.Settings.Default.RRDToolGOESSaveFilename + "." + DatabaseDate.ToString("MMyy") + ".rrd"));
             }
         }

@@ -209,7 +209,7 @@ namespace SID_monitor
             progressBar.Visible = false;
 
             // A relative path in the setting resolves against the current directory.
-            textBoxDatabaseFilename.Text = Path.GetFullPath(Settings.Default.RRDToolDatabase);
+            textBoxDatabaseFilename.Text = PanelDatabase.FullPath(Settings.Default.RRDToolDatabase);
         }
 
         /// <summary>
@@ -511,7 +511,7 @@ namespace SID_monitor
                     }
                     if (dataCount1 > 0)
                     {
-                        RRDToolConnection.ExecuteRRDTool(rrd_Update + rrd_Template + values, RRDToolProcess.ShowOptions.ErrorsOnly, outputTextBox.Handle);
+                        RRDToolConnection.ExecuteRRDTool(rrd_Update + rrd_Template + values, RRDToolProcess.ShowOptions.ErrorsOnly, args.outputTextBoxHandle);
                     }
                     dataCount1 = 0;
                 }

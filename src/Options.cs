@@ -38,9 +38,9 @@ namespace SID_monitor
         private PanelLocation locationDlg = new PanelLocation();
 
         /// <summary>
-        /// These flags are static, so they are shared by every Options instance and outlive the
-        /// dialog. Each one is cleared only after its rrdtool command has run below. Returning at a
-        /// confirmation prompt leaves it set.
+        /// These flags are static, so they are shared by every Options instance. Each OK press
+        /// clears them before comparing the pages with the stored settings, so a change refused at
+        /// a confirmation prompt and then undone is not applied.
         /// </summary>
         private static bool needToTuneChannelsDatabase;
         private static bool needToRenameChannelsDS;
@@ -149,7 +149,7 @@ namespace SID_monitor
             this.treeViewOptions.Select();
 
             // Selecting the first node to show first tab content.
-            this.treeViewOptions.SelectedNode = this.treeViewOptions.Nodes["Startup"];
+            this.treeViewOptions.SelectedNode = this.treeViewOptions.Nodes["NodeStartup"];
             // Puts the startup page in the panel when the dialog opens.
             this.panelOptions.Controls.Add(this.startupDlg);
             this.panelOptions.ResumeLayout(false);
@@ -210,6 +210,8 @@ namespace SID_monitor
             // The array is kept separate from Settings, so the Settings assignments below do not
             // change it.
             channelsStations = temp;
+
+            needToTuneChannelsDatabase = needToRenameChannelsDS = needToGenerateChannelsDatabase = needToGenerateGOESDatabase = false;
 
             // Checking if we need to tune or to re-generate channels database.
             // This flag is changed before acquisition parameters are updated!
@@ -375,6 +377,7 @@ namespace SID_monitor
                     // Passing false makes removing an absent value a no-op instead of an
                     // exception.
                     runKeyW.DeleteValue("SID_monitor", false);
+                    runKeyW.Close();
                 }
             }
             

@@ -17,12 +17,27 @@ namespace SID_monitor
             openFileDialog.InitialDirectory = Application.StartupPath;
 
             textBoxRRDToolPath.Text = SID_monitor.Properties.Settings.Default.RRDToolPath;
-            // GetFullPath resolves relative settings against the current working directory and
-            // throws on a malformed path. RRDToolPath is kept as stored.
+            // GetFullPath resolves relative settings against the current working directory. A
+            // malformed path is shown as stored, for the checks to flag. RRDToolPath is kept as stored.
             textBoxHistoryDatabaseFolder.Text =
-                Path.GetFullPath(SID_monitor.Properties.Settings.Default.HistoryDatabaseFolder);
-            textBoxRRDToolChannelsDatabase.Text = Path.GetFullPath(SID_monitor.Properties.Settings.Default.RRDToolDatabase);
-            textBoxRRDToolGOESDatabase.Text = Path.GetFullPath(SID_monitor.Properties.Settings.Default.RRDToolGOES);
+                FullPath(SID_monitor.Properties.Settings.Default.HistoryDatabaseFolder);
+            textBoxRRDToolChannelsDatabase.Text = FullPath(SID_monitor.Properties.Settings.Default.RRDToolDatabase);
+            textBoxRRDToolGOESDatabase.Text = FullPath(SID_monitor.Properties.Settings.Default.RRDToolGOES);
+        }
+
+        /// <summary>
+        /// The full path, or the path as given where it is empty or malformed.
+        /// </summary>
+        internal static string FullPath(string path)
+        {
+            try
+            {
+                return Path.GetFullPath(path);
+            }
+            catch (Exception)
+            {
+                return path;
+            }
         }
 
         /// <summary>
@@ -175,7 +190,7 @@ namespace SID_monitor
                     errorProvider.SetError(textBox, "Please enter a valid filename");
                     OnValidData(new validDataEventArgs("NodeDatabase", textBox.Handle, false));
                 }
-                else if (!Directory.Exists(Path.GetDirectoryName(textBox.Text)))
+                else if (!Directory.Exists(Path.GetDirectoryName(Path.GetFullPath(textBox.Text))))
                 {
                     warningProvider.SetError(textBox, "");
                     errorProvider.SetError(textBox, "This folder does not exists. Cannot create this database file.");

@@ -166,7 +166,7 @@ namespace SID_monitor
             this.numericUpDownDeltaPos.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
             this.numericUpDownDeltaPos.Location = new System.Drawing.Point(429, 35);
             this.numericUpDownDeltaPos.Maximum = new decimal(new int[] {
-            28,
+            5,
             0,
             0,
             0});
@@ -213,7 +213,7 @@ namespace SID_monitor
             // 
             this.numericUpDownDeltaNeg.Location = new System.Drawing.Point(114, 35);
             this.numericUpDownDeltaNeg.Maximum = new decimal(new int[] {
-            28,
+            5,
             0,
             0,
             0});

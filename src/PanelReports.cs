@@ -44,6 +44,9 @@ namespace SID_monitor
             labelSendMailFrom.Enabled = checkBoxSendMail.Checked;
             labelSMTPServerAddress.Enabled = checkBoxSendMail.Checked;
             labelSMTPServerPort.Enabled = checkBoxSendMail.Checked;
+            // The fields were checked above while still enabled; this checks them in their final
+            // state.
+            checkBoxSendMail_CheckedChanged(checkBoxSendMail, EventArgs.Empty);
         }
 
         // Event handlers
@@ -61,6 +64,10 @@ namespace SID_monitor
             labelSendMailFrom.Enabled = checkBoxSendMail.Checked;
             labelSMTPServerAddress.Enabled = checkBoxSendMail.Checked;
             labelSMTPServerPort.Enabled = checkBoxSendMail.Checked;
+            // A disabled field counts as valid, so each is checked again with its new state.
+            textBoxSendMail_TextChanged(textBoxSendMailTo, e);
+            textBoxSendMail_TextChanged(textBoxSendMailFrom, e);
+            textBoxSMTP_TextChanged(textBoxSMTPServerAddress, e);
         }
 
         // Report and Alert parameters
@@ -113,7 +120,7 @@ namespace SID_monitor
             // Shared by the From and To boxes; sender must be a TextBox.
             TextBox textBoxControl = (TextBox)sender;
 
-            if (textBoxControl.Enabled && !Regex.IsMatch(textBoxControl.Text, @"^([\w-\.]+)@((\[[0-9]{1,3}\.[0-9]{1,3}\.[0-9]{1,3}\.)|(([\w-]+\.)+))([a-zA-Z]{2,4}|[0-9]{1,3})(\]?)$"))
+            if (textBoxControl.Enabled && !Regex.IsMatch(textBoxControl.Text, @"^([\w-\.]+)@((\[[0-9]{1,3}\.[0-9]{1,3}\.[0-9]{1,3}\.)|(([\w-]+\.)+))([a-zA-Z]{2,}|[0-9]{1,3})(\]?)$"))
             {
                 errorProvider.SetError(textBoxControl, "Please enter a valid email address");
                 // All fields report under "NodeReports"; the control handle tells the listener
@@ -131,7 +138,7 @@ namespace SID_monitor
         {
             TextBox textBoxControl = (TextBox)sender;
 
-            if (textBoxControl.Enabled && !Regex.IsMatch(textBoxControl.Text, @"^((\[[0-9]{1,3}\.[0-9]{1,3}\.[0-9]{1,3}\.)|(([\w-]+\.)+))([a-zA-Z]{2,4}|[0-9]{1,3})(\]?)$"))
+            if (textBoxControl.Enabled && !Regex.IsMatch(textBoxControl.Text, @"^((\[[0-9]{1,3}\.[0-9]{1,3}\.[0-9]{1,3}\.)|(([\w-]+\.)*))([a-zA-Z]{2,}|[0-9]{1,3})(\]?)$"))
             {
                 errorProvider.SetError(textBoxControl, "Please enter a valid email server name or IP address");
                 OnValidData(new validDataEventArgs("NodeReports", textBoxControl.Handle, false));

@@ -50,8 +50,9 @@ namespace SID_monitor
 			pathExe = pathExe.Trim(Path.GetInvalidFileNameChars()).Trim(Path.GetInvalidPathChars());
 			
 			if (!String.IsNullOrEmpty(pathExe) &&
-				Object.Equals(Path.GetFullPath(pathExe),
-							  Path.GetFullPath(System.Windows.Forms.Application.ExecutablePath)) )
+				String.Equals(Path.GetFullPath(pathExe),
+							  Path.GetFullPath(System.Windows.Forms.Application.ExecutablePath),
+							  StringComparison.OrdinalIgnoreCase) )
 				{
 				return true;
 			}

@@ -36,7 +36,7 @@ namespace SID_monitor
             {
                 if (Container != null)
                 {
-                    Container.Dispose();
+                    Container.Remove(this);
                 }
             }
             try

@@ -163,4 +163,24 @@ public class GenerateReportTests
             Station.Stop(form);
         }
     }
+    [Fact]
+    public void AnotherMonthWithAnEmptyStoredHistoryFolderFindsNoDatabase()
+    {
+        MainForm form = Station.Start(folder => Settings.Default.HistoryDatabaseFolder = "");
+        try
+        {
+            GenerateReportForm report = Open(form);
+            Ui.Run(() =>
+            {
+                NumericUpDown month = Ui.Find<NumericUpDown>(report, "numericUpDownMonthReport");
+                month.Value = month.Value == 1 ? 2 : month.Value - 1;
+                Assert.False(File.Exists(Ui.Find<TextBox>(report, "textBoxDatabaseFilename").Text));
+                report.Close();
+            });
+        }
+        finally
+        {
+            Station.Stop(form);
+        }
+    }
 }

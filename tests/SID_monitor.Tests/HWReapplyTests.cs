@@ -50,4 +50,23 @@ public class HWReapplyTests
             Station.Stop(form);
         }
     }
+    [Fact]
+    public void ReapplyOpensOnAnEmptyStoredDatabase()
+    {
+        MainForm form = Station.Start(folder => Settings.Default.RRDToolDatabase = "");
+        try
+        {
+            Ui.Run(() =>
+            {
+                HWReapply reapply = new HWReapply();
+                reapply.Show();
+                Assert.Equal("", Ui.Find<TextBox>(reapply, "textBoxDatabaseFilename").Text);
+                reapply.Close();
+            });
+        }
+        finally
+        {
+            Station.Stop(form);
+        }
+    }
 }

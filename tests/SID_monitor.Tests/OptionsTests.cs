@@ -135,4 +135,114 @@ public class OptionsTests
             Station.Stop(form);
         }
     }
+    [Fact]
+    public void OptionsOpenOnAnEmptyStoredFolderWithTheDatabasePageMarked()
+    {
+        MainForm form = Station.Start(folder => Settings.Default.HistoryDatabaseFolder = "");
+        try
+        {
+            InOptions(options =>
+            {
+                TextBox history = Ui.Find<TextBox>(Page(options, "NodeDatabase"), "textBoxHistoryDatabaseFolder");
+                Assert.Equal("", history.Text);
+                Assert.False(options.button_OK.Enabled);
+                history.Text = Path.GetDirectoryName(Settings.Default.RRDToolDatabase);
+                Assert.True(options.button_OK.Enabled);
+            });
+        }
+        finally
+        {
+            Station.Stop(form);
+        }
+    }
+
+    [Fact]
+    public void DeltaBoxesSpinNoFurtherThanTheirSliders()
+    {
+        MainForm form = Station.Start();
+        try
+        {
+            InOptions(options =>
+            {
+                foreach (string box in new[] { "numericUpDownDeltaPos", "numericUpDownDeltaNeg" })
+                {
+                    NumericUpDown delta = Ui.Find<NumericUpDown>(Page(options, "NodeForecast"), box);
+                    delta.Value = 5;
+                    delta.UpButton();
+                    Assert.Equal(5, delta.Value);
+                }
+            });
+        }
+        finally
+        {
+            Station.Stop(form);
+        }
+    }
+
+    [Fact]
+    public void SendMailCheckBoxChecksTheMailFieldsAgain()
+    {
+        MainForm form = Station.Start(folder =>
+        {
+            Settings.Default.SendMailUponEventDetection = true;
+            Settings.Default.SendMailTo = "nobody";
+        });
+        try
+        {
+            using (Ui.Answer("OK"))
+                InOptions(options =>
+                {
+                    CheckBox sendMail = Ui.Find<CheckBox>(Page(options, "NodeReports"), "checkBoxSendMail");
+                    Assert.False(options.button_OK.Enabled);
+                    sendMail.Checked = false;
+                    Assert.True(options.button_OK.Enabled);
+                    options.button_OK.PerformClick();
+                });
+
+            InOptions(options =>
+            {
+                CheckBox sendMail = Ui.Find<CheckBox>(Page(options, "NodeReports"), "checkBoxSendMail");
+                Assert.True(options.button_OK.Enabled);
+                sendMail.Checked = true;
+                Assert.False(options.button_OK.Enabled);
+                sendMail.Checked = false;
+            });
+        }
+        finally
+        {
+            Station.Stop(form);
+        }
+    }
+
+    [Fact]
+    public void OkAfterACancelledRebuildAndAnUndoneChangeKeepsTheDatabase()
+    {
+        MainForm form = Station.Start(folder => Settings.Default.Channel1StationCode = "NAA");
+        try
+        {
+            using (Ui.Answer("OK"))
+                InOptions(options => options.button_OK.PerformClick());
+            string file = Settings.Default.RRDToolDatabase;
+            ulong last = ulong.Parse(Station.Rrd("last \"" + file + "\"").Trim());
+            Station.Rrd("update \"" + file + "\" " + (last + 10) + ":1234:10 " + (last + 20) + ":1234:10");
+
+            InOptions(options =>
+            {
+                NumericUpDown update = Ui.Find<NumericUpDown>(Page(options, "NodeDataAcquisition"), "numericUpDownAckUpdate");
+                decimal stored = update.Value;
+                update.Value = stored + 1;
+                using (Ui.Answer("Cancel"))
+                    options.button_OK.PerformClick();
+                update.Value = stored;
+                using (Ui.Answer("OK"))
+                    options.button_OK.PerformClick();
+            });
+
+            Assert.Contains("1.2340000000e+03", Station.Rrd("fetch \"" + file + "\" AVERAGE --start " + last + " --end " + (last + 20)));
+        }
+        finally
+        {
+            Station.Stop(form);
+        }
+    }
 }
