@@ -39,6 +39,16 @@ public class OptionsTests
         return Station.Rrd("info \"" + file + "\"");
     }
 
+    /// <summary>Creates the databases with OK, then stores two readings of 1234 after the start.</summary>
+    static ulong CreateWithReadings(string file)
+    {
+        using (Ui.Answer("OK"))
+            InOptions(options => options.button_OK.PerformClick());
+        ulong last = ulong.Parse(Station.Rrd("last \"" + file + "\"").Trim());
+        Station.Rrd("update \"" + file + "\" " + (last + 10) + ":1234:10 " + (last + 20) + ":1234:10");
+        return last;
+    }
+
     [Fact]
     public void OkCreatesBothDatabases()
     {
@@ -73,11 +83,8 @@ public class OptionsTests
         MainForm form = Station.Start(folder => Settings.Default.Channel1StationCode = "NAA");
         try
         {
-            using (Ui.Answer("OK"))
-                InOptions(options => options.button_OK.PerformClick());
             string file = Settings.Default.RRDToolDatabase;
-            ulong last = ulong.Parse(Station.Rrd("last \"" + file + "\"").Trim());
-            Station.Rrd("update \"" + file + "\" " + (last + 10) + ":1234:10 " + (last + 20) + ":1234:10");
+            ulong last = CreateWithReadings(file);
 
             using (Ui.Answer("OK"))
                 InOptions(options =>
@@ -220,11 +227,8 @@ public class OptionsTests
         MainForm form = Station.Start(folder => Settings.Default.Channel1StationCode = "NAA");
         try
         {
-            using (Ui.Answer("OK"))
-                InOptions(options => options.button_OK.PerformClick());
             string file = Settings.Default.RRDToolDatabase;
-            ulong last = ulong.Parse(Station.Rrd("last \"" + file + "\"").Trim());
-            Station.Rrd("update \"" + file + "\" " + (last + 10) + ":1234:10 " + (last + 20) + ":1234:10");
+            ulong last = CreateWithReadings(file);
 
             InOptions(options =>
             {
