@@ -309,7 +309,7 @@ namespace SID_monitor
             string tempDatabase = Path.GetTempFileName();
             // The new database starts at the old one's first update time, so the fetched samples
             // fall within its range.
-            string rrdtool_command1 = Program.MainForm.CreateRRDToolCreateCommand(tempDatabase,
+            string rrdtool_create = Program.MainForm.CreateRRDToolCreateCommand(tempDatabase,
                                                                           databaseStart.UnixTime,
                                                                           panelForecast.ForecastAlpha,
                                                                           panelForecast.ForecastBeta,
@@ -318,7 +318,7 @@ namespace SID_monitor
                                                                           panelForecast.ForecastThreshold,
                                                                           panelForecast.ForecastWindowLength);
             outputTextBox.AddOutputTextMessage("Creating new database...");
-            RRDToolConnection.ExecuteRRDTool(rrdtool_command1, RRDToolProcess.ShowOptions.ErrorsAndStdOut, args.outputTextBoxHandle);
+            RRDToolConnection.ExecuteRRDTool(rrdtool_create, RRDToolProcess.ShowOptions.ErrorsAndStdOut, args.outputTextBoxHandle);
 
             outputTextBox.AddOutputTextMessageWithoutDate(" done.\n");
 
@@ -331,7 +331,7 @@ namespace SID_monitor
             // ---------------------
             //  Tune database at temporary location with new algorithm parameters
             // ---------------------
-            string rrdtool_command2 = Program.MainForm.CreateRRDToolTuneCommand(tempDatabase,
+            string rrdtool_tune = Program.MainForm.CreateRRDToolTuneCommand(tempDatabase,
                                                                                 panelForecast.ForecastAlpha,
                                                                                 panelForecast.ForecastBeta,
                                                                                 panelForecast.ForecastGammaSeasonal,
@@ -342,7 +342,7 @@ namespace SID_monitor
                                                                                 panelForecast.DeltaNeg);
 
             outputTextBox.AddOutputTextMessage("Tuning new database...");
-            RRDToolConnection.ExecuteRRDTool(rrdtool_command2, RRDToolProcess.ShowOptions.ErrorsAndStdOut, args.outputTextBoxHandle);
+            RRDToolConnection.ExecuteRRDTool(rrdtool_tune, RRDToolProcess.ShowOptions.ErrorsAndStdOut, args.outputTextBoxHandle);
 
             outputTextBox.AddOutputTextMessageWithoutDate(" done.\n");
 
@@ -356,14 +356,14 @@ namespace SID_monitor
             // ---------------------
             // Dump old database
             // ---------------------
-            string rrdtool_command = Program.MainForm.CreateRRDToolFetchCommand(args.filename, databaseStart.UnixTime);
+            string rrdtool_fetch = Program.MainForm.CreateRRDToolFetchCommand(args.filename, databaseStart.UnixTime);
 
             // ---------------------
             // Execute RRDTool fetch command
             // ---------------------
 
             outputTextBox.AddOutputTextMessage("Dumping existing database...");
-            string resultString = RRDToolConnection.ExecuteRRDTool(rrdtool_command, RRDToolProcess.ShowOptions.ErrorsOnly, args.outputTextBoxHandle);
+            string resultString = RRDToolConnection.ExecuteRRDTool(rrdtool_fetch, RRDToolProcess.ShowOptions.ErrorsOnly, args.outputTextBoxHandle);
 
             outputTextBox.AddOutputTextMessageWithoutDate(" done.\n");
 
@@ -377,24 +377,24 @@ namespace SID_monitor
             Regex regexDS = new Regex(pattern, RegexOptions.Compiled);
             // The first line of fetch output is the header; each word in it is taken as a data
             // source name, in column order.
-            MatchCollection mc1 = regexDS.Matches(resultString.Substring(0, resultString.IndexOf('\n')));
+            MatchCollection matchesDS = regexDS.Matches(resultString.Substring(0, resultString.IndexOf('\n')));
 
-            if (mc1.Count == 0)
+            if (matchesDS.Count == 0)
             {
                 outputTextBox.AddOutputTextErrorMessage(" No datasets found in database \"" + args.filename + "\"\n");
                 return 0;
             }
 
-            string[] dsNames = new string[mc1.Count];
-            string outMessage2 = "- Database contains " + mc1.Count + " datasets:";            
+            string[] dsNames = new string[matchesDS.Count];
+            string outMessage = "- Database contains " + matchesDS.Count + " datasets:";            
             
             for (int i = 0; i < dsNames.Length; i++)
             {
-                dsNames[i] = mc1[i].Groups["DS"].Value;
-                outMessage2 += " " + dsNames[i] + ",";
+                dsNames[i] = matchesDS[i].Groups["DS"].Value;
+                outMessage += " " + dsNames[i] + ",";
             }
-            outMessage2 = outMessage2.TrimEnd(',') + ".\n";
-            outputTextBox.AddOutputTextMessage(outMessage2);
+            outMessage = outMessage.TrimEnd(',') + ".\n";
+            outputTextBox.AddOutputTextMessage(outMessage);
             
             if (worker.CancellationPending)
             {
@@ -417,17 +417,17 @@ namespace SID_monitor
 
             // Add new datasources at temporary location
             // ---------------------
-            string pattern2 = "^(?<time>\\d+)[:]";
+            string patternData = "^(?<time>\\d+)[:]";
             for (int i = 0; i < dsNames.Length; i++)
             {
-                pattern2 += "\\s+(?<" + dsNames[i] + ">[^\\s]*)";
+                patternData += "\\s+(?<" + dsNames[i] + ">[^\\s]*)";
             }
-            pattern2 += "\\s*$";
+            patternData += "\\s*$";
 
 
 
-            int dataCount1 = 0;
-            int dataCount2 = 0;
+            int bufferCount = 0;
+            int usefulDataCount = 0;
 
             outputTextBox.AddOutputTextMessage("Updating new database with existing data. Please wait...\n");
             string rrd_Update = "update \"" + tempDatabase + "\" ";
@@ -444,10 +444,10 @@ namespace SID_monitor
             // Buffer of up to 50 rows: column 0 is the timestamp, columns 1..n the values, with NaN
             // marking an unknown value.
             Array totalData = Array.CreateInstance(typeof(double), new int[] { 50, dsNames.Length + 1 });
-            Regex regexData = new Regex(pattern2, RegexOptions.Compiled | RegexOptions.Multiline);
-            int count1 = 0;
-            Match mD1 = regexData.Match(resultString);
-            while (mD1.Success)
+            Regex regexData = new Regex(patternData, RegexOptions.Compiled | RegexOptions.Multiline);
+            int dataCount = 0;
+            Match matchData = regexData.Match(resultString);
+            while (matchData.Success)
             {
 
 
@@ -458,48 +458,50 @@ namespace SID_monitor
                 }
 
 
-                count1++;
+                dataCount++;
 
 
 
                 ulong curTime;
-                // A line whose timestamp does not parse is counted in count1 but never buffered.
-                if (ulong.TryParse(mD1.Groups["time"].Value, NumberStyles.Integer, CultureInfo.InvariantCulture, out curTime))
+                // A line whose timestamp does not parse is counted in dataCount but never
+                // buffered.
+                if (ulong.TryParse(matchData.Groups["time"].Value, NumberStyles.Integer, CultureInfo.InvariantCulture, out curTime))
                 {
-                    totalData.SetValue((double)curTime, dataCount1, 0);
+                    totalData.SetValue((double)curTime, bufferCount, 0);
                     bool isExtractInfo = false;
                     for (int i = 0; i < dsNames.Length; i++)
                     {
                         double val;
                         // "nan" or any other text that is not a number becomes NaN and is sent as U.
-                        if (!double.TryParse(mD1.Groups[dsNames[i]].Value, NumberStyles.Float, CultureInfo.InvariantCulture, out val) || double.IsNaN(val))
+                        if (!double.TryParse(matchData.Groups[dsNames[i]].Value, NumberStyles.Float, CultureInfo.InvariantCulture, out val) || double.IsNaN(val))
                         {
-                            totalData.SetValue(double.NaN, dataCount1, i + 1);
+                            totalData.SetValue(double.NaN, bufferCount, i + 1);
                         }
                         else
                         {
                             isExtractInfo = true;
-                            totalData.SetValue(val, dataCount1, i + 1);
+                            totalData.SetValue(val, bufferCount, i + 1);
                         }
 
                     }
-                    // Rows where every source is unknown are skipped, so dataCount2 counts only
-                    // rows that carry data.
+                    // Rows where every source is unknown are skipped, so usefulDataCount counts
+                    // only rows that carry data.
                     if (isExtractInfo)
                     {
-                        dataCount1++;
-                        dataCount2++;
+                        bufferCount++;
+                        usefulDataCount++;
                     }
                 }
 
 
-                mD1 = mD1.NextMatch();
+                matchData = matchData.NextMatch();
                 // Flushes on the last match or a full buffer, e.g. 120 useful rows go out as
-                // updates of 50, 50 and 20. dataCount1 restarts; dataCount2 keeps the total.
-                if (!mD1.Success || dataCount1 >= 50)
+                // updates of 50, 50 and 20. bufferCount restarts; usefulDataCount keeps the
+                // total.
+                if (!matchData.Success || bufferCount >= 50)
                 {
                     string values = string.Empty;
-                    for (int i = 0; i < dataCount1; i++)
+                    for (int i = 0; i < bufferCount; i++)
                     {
                         values += totalData.GetValue(i, 0);
                         for (int j = 0; j < dsNames.Length; j++)
@@ -509,17 +511,17 @@ namespace SID_monitor
                         }
                         values += " ";
                     }
-                    if (dataCount1 > 0)
+                    if (bufferCount > 0)
                     {
                         RRDToolConnection.ExecuteRRDTool(rrd_Update + rrd_Template + values, RRDToolProcess.ShowOptions.ErrorsOnly, args.outputTextBoxHandle);
                     }
-                    dataCount1 = 0;
+                    bufferCount = 0;
                 }
 
 
                 // For example, 8640 rows out of an expected 17280 gives 50. Reporting only on an
                 // increase sends at most one message per percent to the UI thread.
-                int newPercentage = (int)((float)dataCount2 / maximumDatabaseData * 100.0f);
+                int newPercentage = (int)((float)usefulDataCount / maximumDatabaseData * 100.0f);
                 if (newPercentage > highestPercentageReached)
                 {
                     highestPercentageReached = newPercentage;
@@ -537,15 +539,15 @@ namespace SID_monitor
             resultString = string.Empty;
 
 
-            // count1 includes lines without useful data, so zero means no data line matched at
+            // dataCount includes lines without useful data, so zero means no data line matched at
             // all.
-            if (count1 == 0)
+            if (dataCount == 0)
             {
                 outputTextBox.AddOutputTextErrorMessage(" No data found in database \"" + args.filename + "\"\n");
                 return 0;
             }
 
-            outputTextBox.AddOutputTextMessage("- Database contains " + count1 + " data (" + dataCount2 + " useful).\n");
+            outputTextBox.AddOutputTextMessage("- Database contains " + dataCount + " data (" + usefulDataCount + " useful).\n");
 
 
 
@@ -593,7 +595,7 @@ namespace SID_monitor
                 outputTextBox.AddOutputTextErrorMessage("Cannot found database file.\n");
             }
 
-            return dataCount2;
+            return usefulDataCount;
         }
 
 
