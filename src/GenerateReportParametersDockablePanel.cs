@@ -371,7 +371,7 @@ namespace SID_monitor
             DateTime reportDate = new DateTime((int)numericUpDownYearReport.Value, (int)numericUpDownMonthReport.Value, 1);
             // The day maximum follows the month, e.g. 28 for February 2023 and 30 for April. A
             // lower maximum clamps the current day before it is reset to 1.
-            numericUpDownGraphDate.Maximum = (decimal)DateTime.DaysInMonth(reportDate.Year, reportDate.Month);
+            numericUpDownGraphDate.Maximum = DateTime.DaysInMonth(reportDate.Year, reportDate.Month);
             numericUpDownGraphDate.Value = 1;
 
             if (radioButtonMonthReport.Checked == true)

@@ -164,7 +164,7 @@ namespace SID_monitor
             get
             {
                 // At most 3000 s, which is 3000000 ms and well inside int.
-                return (int)decimal.Multiply(numericUpDownAckUpdate.Value, 1000);
+                return (int)(numericUpDownAckUpdate.Value * 1000);
             }
         }
 
@@ -176,7 +176,7 @@ namespace SID_monitor
             get
             {
                 // At most 24 h, which is 86400000 ms. Zero stays zero and means no GOES update.
-                return (int)decimal.Multiply(numericUpDownGOESUpdate.Value, 3600000);
+                return (int)(numericUpDownGOESUpdate.Value * 3600000);
             }
         }
         #endregion

@@ -695,58 +695,58 @@ namespace SID_monitor
             // 0.01..0.99, and NumericUpDown.Value throws ArgumentOutOfRangeException outside that
             // range. A saved 35 gives 0.35 and slider 35, 0 gives 0.01, and 120 gives 0.99.
             if (Properties.Settings.Default.ForecastAlpha <= 0)
-                numericUpDownAlpha.Value = (decimal)1 / (decimal)100;
+                numericUpDownAlpha.Value = 0.01m;
             else if (Properties.Settings.Default.ForecastAlpha >= 100)
-                numericUpDownAlpha.Value = (decimal)99 / (decimal)100;
+                numericUpDownAlpha.Value = 0.99m;
             else
-                numericUpDownAlpha.Value = (decimal)Properties.Settings.Default.ForecastAlpha / (decimal)100;
+                numericUpDownAlpha.Value = (decimal)Properties.Settings.Default.ForecastAlpha / 100;
             if (Properties.Settings.Default.ForecastBeta <= 0)
-                numericUpDownBeta.Value = (decimal)1 / (decimal)100;
+                numericUpDownBeta.Value = 0.01m;
             else if (Properties.Settings.Default.ForecastBeta >= 100)
-                numericUpDownBeta.Value = (decimal)99 / (decimal)100;
+                numericUpDownBeta.Value = 0.99m;
             else
-                numericUpDownBeta.Value = (decimal)Properties.Settings.Default.ForecastBeta / (decimal)100;
+                numericUpDownBeta.Value = (decimal)Properties.Settings.Default.ForecastBeta / 100;
             if (Properties.Settings.Default.ForecastGammaSeasonal <= 0)
-                numericUpDownGammaSeasonal.Value = (decimal)1 / (decimal)100;
+                numericUpDownGammaSeasonal.Value = 0.01m;
             else if (Properties.Settings.Default.ForecastGammaSeasonal >= 100)
-                numericUpDownGammaSeasonal.Value = (decimal)99 / (decimal)100;
+                numericUpDownGammaSeasonal.Value = 0.99m;
             else
-                numericUpDownGammaSeasonal.Value = (decimal)Properties.Settings.Default.ForecastGammaSeasonal / (decimal)100;
+                numericUpDownGammaSeasonal.Value = (decimal)Properties.Settings.Default.ForecastGammaSeasonal / 100;
             if (Properties.Settings.Default.ForecastGammaDevSeasonal <= 0)
-                numericUpDownGammaDevSeasonal.Value = (decimal)1 / (decimal)100;
+                numericUpDownGammaDevSeasonal.Value = 0.01m;
             else if (Properties.Settings.Default.ForecastGammaDevSeasonal >= 100)
-                numericUpDownGammaDevSeasonal.Value = (decimal)99 / (decimal)100;
+                numericUpDownGammaDevSeasonal.Value = 0.99m;
             else
-                numericUpDownGammaDevSeasonal.Value = (decimal)Properties.Settings.Default.ForecastGammaDevSeasonal / (decimal)100;
+                numericUpDownGammaDevSeasonal.Value = (decimal)Properties.Settings.Default.ForecastGammaDevSeasonal / 100;
             // Clamped to 1..5, the slider's range, because the box value is copied onto the
             // slider.
             if (Properties.Settings.Default.DeltaPos < 1)
-                numericUpDownDeltaPos.Value = (decimal)1;
+                numericUpDownDeltaPos.Value = 1;
             else if (Properties.Settings.Default.DeltaPos > 5)
-                numericUpDownDeltaPos.Value = (decimal)5;
+                numericUpDownDeltaPos.Value = 5;
             else
-                numericUpDownDeltaPos.Value = (decimal)Properties.Settings.Default.DeltaPos;
+                numericUpDownDeltaPos.Value = Properties.Settings.Default.DeltaPos;
             if (Properties.Settings.Default.DeltaNeg < 1)
-                numericUpDownDeltaNeg.Value = (decimal)1;
+                numericUpDownDeltaNeg.Value = 1;
             else if (Properties.Settings.Default.DeltaNeg > 5)
-                numericUpDownDeltaNeg.Value = (decimal)5;
+                numericUpDownDeltaNeg.Value = 5;
             else
-                numericUpDownDeltaNeg.Value = (decimal)Properties.Settings.Default.DeltaNeg;
+                numericUpDownDeltaNeg.Value = Properties.Settings.Default.DeltaNeg;
             // Threshold is set before window length, so a saved pair that breaks threshold <=
             // window resolves toward the window. Threshold 10 first pushes the window to 10, then
             // window 6 pulls the threshold down to 6.
             if (Properties.Settings.Default.ForecastThreshold < 1)
-                numericUpDownThreshold.Value = (decimal)1;
+                numericUpDownThreshold.Value = 1;
             else if (Properties.Settings.Default.ForecastThreshold > 28)
-                numericUpDownThreshold.Value = (decimal)28;
+                numericUpDownThreshold.Value = 28;
             else
-                numericUpDownThreshold.Value = (decimal)Properties.Settings.Default.ForecastThreshold;
+                numericUpDownThreshold.Value = Properties.Settings.Default.ForecastThreshold;
             if (Properties.Settings.Default.ForecastWindowLength < 1)
-                numericUpDownWindowLength.Value = (decimal)1;
+                numericUpDownWindowLength.Value = 1;
             else if (Properties.Settings.Default.ForecastWindowLength > 28)
-                numericUpDownWindowLength.Value = (decimal)28;
+                numericUpDownWindowLength.Value = 28;
             else
-                numericUpDownWindowLength.Value = (decimal)Properties.Settings.Default.ForecastWindowLength;
+                numericUpDownWindowLength.Value = Properties.Settings.Default.ForecastWindowLength;
         }
 
         /// <summary>
@@ -788,8 +788,8 @@ namespace SID_monitor
         /// </summary>
         private void trackBarAlpha_Scroll(object sender, EventArgs e)
         {
-            if (numericUpDownAlpha.Value != (decimal)((double)(trackBarAlpha.Value / 100.0)))
-                numericUpDownAlpha.Value = (decimal)((double)(trackBarAlpha.Value / 100.0));
+            if (numericUpDownAlpha.Value != (decimal)(trackBarAlpha.Value / 100.0))
+                numericUpDownAlpha.Value = (decimal)(trackBarAlpha.Value / 100.0);
         }
 
         /// <summary>
@@ -797,43 +797,43 @@ namespace SID_monitor
         /// </summary>
         private void numericUpDownAlpha_ValueChanged(object sender, EventArgs e)
         {
-            if (trackBarAlpha.Value != ((int)(numericUpDownAlpha.Value * 100)))
-                trackBarAlpha.Value = ((int)(numericUpDownAlpha.Value * 100));
+            if (trackBarAlpha.Value != (int)(numericUpDownAlpha.Value * 100))
+                trackBarAlpha.Value = (int)(numericUpDownAlpha.Value * 100);
         }
 
         private void trackBarBeta_Scroll(object sender, EventArgs e)
         {
-            if (numericUpDownBeta.Value != (decimal)((double)(trackBarBeta.Value / 100.0)))
-                numericUpDownBeta.Value = (decimal)((double)(trackBarBeta.Value / 100.0));
+            if (numericUpDownBeta.Value != (decimal)(trackBarBeta.Value / 100.0))
+                numericUpDownBeta.Value = (decimal)(trackBarBeta.Value / 100.0);
         }
 
         private void numericUpDownBeta_ValueChanged(object sender, EventArgs e)
         {
-            if (trackBarBeta.Value != ((int)(numericUpDownBeta.Value * 100)))
-                trackBarBeta.Value = ((int)(numericUpDownBeta.Value * 100));
+            if (trackBarBeta.Value != (int)(numericUpDownBeta.Value * 100))
+                trackBarBeta.Value = (int)(numericUpDownBeta.Value * 100);
         }
 
         private void trackBarGammaSeasonal_Scroll(object sender, EventArgs e)
         {
-            if (numericUpDownGammaSeasonal.Value != (decimal)((double)(trackBarGammaSeasonal.Value / 100.0)))
-                numericUpDownGammaSeasonal.Value = (decimal)((double)(trackBarGammaSeasonal.Value / 100.0));
+            if (numericUpDownGammaSeasonal.Value != (decimal)(trackBarGammaSeasonal.Value / 100.0))
+                numericUpDownGammaSeasonal.Value = (decimal)(trackBarGammaSeasonal.Value / 100.0);
         }
 
         private void numericUpDownGammaSeasonal_ValueChanged(object sender, EventArgs e)
         {
-            if (trackBarGammaSeasonal.Value != ((int)(numericUpDownGammaSeasonal.Value * 100)))
+            if (trackBarGammaSeasonal.Value != (int)(numericUpDownGammaSeasonal.Value * 100))
                 trackBarGammaSeasonal.Value = (int)(numericUpDownGammaSeasonal.Value * 100);
         }
 
         private void trackBarGammaDevSeasonal_Scroll(object sender, EventArgs e)
         {
-            if (numericUpDownGammaDevSeasonal.Value != (decimal)((double)(trackBarGammaDevSeasonal.Value / 100.0)))
-                numericUpDownGammaDevSeasonal.Value = (decimal)((double)(trackBarGammaDevSeasonal.Value / 100.0));
+            if (numericUpDownGammaDevSeasonal.Value != (decimal)(trackBarGammaDevSeasonal.Value / 100.0))
+                numericUpDownGammaDevSeasonal.Value = (decimal)(trackBarGammaDevSeasonal.Value / 100.0);
         }
 
         private void numericUpDownGammaDevSeasonal_ValueChanged(object sender, EventArgs e)
         {
-            if (trackBarGammaDevSeasonal.Value != ((int)(numericUpDownGammaDevSeasonal.Value * 100)))
+            if (trackBarGammaDevSeasonal.Value != (int)(numericUpDownGammaDevSeasonal.Value * 100))
                 trackBarGammaDevSeasonal.Value = (int)(numericUpDownGammaDevSeasonal.Value * 100);
         }
 
@@ -842,8 +842,8 @@ namespace SID_monitor
         /// </summary>
         private void trackBarDeltaPos_Scroll(object sender, EventArgs e)
         {
-            if (numericUpDownDeltaPos.Value != (decimal)trackBarDeltaPos.Value)
-                numericUpDownDeltaPos.Value = (decimal)trackBarDeltaPos.Value;
+            if (numericUpDownDeltaPos.Value != trackBarDeltaPos.Value)
+                numericUpDownDeltaPos.Value = trackBarDeltaPos.Value;
         }
 
         private void numericUpDownDeltaPos_ValueChanged(object sender, EventArgs e)
@@ -854,8 +854,8 @@ namespace SID_monitor
 
         private void trackBarDeltaNeg_Scroll(object sender, EventArgs e)
         {
-            if (numericUpDownDeltaNeg.Value != (decimal)trackBarDeltaNeg.Value)
-                numericUpDownDeltaNeg.Value = (decimal)trackBarDeltaNeg.Value;
+            if (numericUpDownDeltaNeg.Value != trackBarDeltaNeg.Value)
+                numericUpDownDeltaNeg.Value = trackBarDeltaNeg.Value;
         }
 
         private void numericUpDownDeltaNeg_ValueChanged(object sender, EventArgs e)
@@ -866,8 +866,8 @@ namespace SID_monitor
 
         private void trackBarThreshold_Scroll(object sender, EventArgs e)
         {
-            if (numericUpDownThreshold.Value != (decimal)trackBarThreshold.Value)
-                numericUpDownThreshold.Value = (decimal)trackBarThreshold.Value;
+            if (numericUpDownThreshold.Value != trackBarThreshold.Value)
+                numericUpDownThreshold.Value = trackBarThreshold.Value;
         }
 
         /// <summary>
@@ -888,8 +888,8 @@ namespace SID_monitor
         /// </summary>
         private void trackBarWindowLength_Scroll(object sender, EventArgs e)
         {
-            if (numericUpDownWindowLength.Value != (decimal)trackBarWindowLength.Value)
-                numericUpDownWindowLength.Value = (decimal)trackBarWindowLength.Value;
+            if (numericUpDownWindowLength.Value != trackBarWindowLength.Value)
+                numericUpDownWindowLength.Value = trackBarWindowLength.Value;
         }
 
         /// <summary>

@@ -40,21 +40,21 @@ namespace SID_monitor
             else if (Properties.Settings.Default.ShadeValue1 > 100)
                 numericUpDownShadeValue1.Value = 1;
             else
-                numericUpDownShadeValue1.Value = (decimal)Properties.Settings.Default.ShadeValue1 / (decimal)100 ;
+                numericUpDownShadeValue1.Value = (decimal)Properties.Settings.Default.ShadeValue1 / 100;
 
             if (Properties.Settings.Default.ShadeValue2 < 0)
                 numericUpDownShadeValue2.Value = 0;
             else if (Properties.Settings.Default.ShadeValue2 > 100)
                 numericUpDownShadeValue2.Value = 1;
             else
-                numericUpDownShadeValue2.Value = (decimal)Properties.Settings.Default.ShadeValue2 / (decimal)100;
+                numericUpDownShadeValue2.Value = (decimal)Properties.Settings.Default.ShadeValue2 / 100;
 
             if (Properties.Settings.Default.ShadeValue3 < 0)
                 numericUpDownShadeValue3.Value = 0;
             else if (Properties.Settings.Default.ShadeValue3 > 100)
                 numericUpDownShadeValue3.Value = 1;
             else
-                numericUpDownShadeValue3.Value = (decimal)Properties.Settings.Default.ShadeValue3 / (decimal)100;
+                numericUpDownShadeValue3.Value = (decimal)Properties.Settings.Default.ShadeValue3 / 100;
         }
 
         private void ColorButton_Click(object sender, EventArgs e)
@@ -92,8 +92,8 @@ namespace SID_monitor
             // The track bar holds the same value times 100. Its ValueChanged event writes back to
             // this control, so setting it only when different stops the two from echoing each
             // other.
-            if (trackBarShadeValue1.Value != (int)(numericUpDownShadeValue1.Value * (decimal)100))
-                trackBarShadeValue1.Value = (int)(numericUpDownShadeValue1.Value * (decimal)100);
+            if (trackBarShadeValue1.Value != (int)(numericUpDownShadeValue1.Value * 100))
+                trackBarShadeValue1.Value = (int)(numericUpDownShadeValue1.Value * 100);
             // Raising shade 1 above shade 2 drags shade 2 up, and that in turn can drag shade 3
             // up.
             if ( numericUpDownShadeValue1.Value >  numericUpDownShadeValue2 .Value)
@@ -103,8 +103,8 @@ namespace SID_monitor
         }
         private void numericUpDownShadeValue2_ValueChanged(object sender, EventArgs e)
         {
-            if (trackBarShadeValue2.Value != (int)(numericUpDownShadeValue2.Value * (decimal)100))
-                trackBarShadeValue2.Value = (int)(numericUpDownShadeValue2.Value * (decimal)100);
+            if (trackBarShadeValue2.Value != (int)(numericUpDownShadeValue2.Value * 100))
+                trackBarShadeValue2.Value = (int)(numericUpDownShadeValue2.Value * 100);
             if (numericUpDownShadeValue2.Value > numericUpDownShadeValue3.Value)
                 numericUpDownShadeValue3.Value = numericUpDownShadeValue2.Value;
             if (numericUpDownShadeValue2.Value < numericUpDownShadeValue1.Value)
@@ -114,8 +114,8 @@ namespace SID_monitor
         }
         private void numericUpDownShadeValue3_ValueChanged(object sender, EventArgs e)
         {
-            if (trackBarShadeValue3.Value != (int)(numericUpDownShadeValue3.Value * (decimal)100))
-                trackBarShadeValue3.Value = (int)(numericUpDownShadeValue3.Value * (decimal)100);
+            if (trackBarShadeValue3.Value != (int)(numericUpDownShadeValue3.Value * 100))
+                trackBarShadeValue3.Value = (int)(numericUpDownShadeValue3.Value * 100);
             if (numericUpDownShadeValue3.Value < numericUpDownShadeValue2.Value)
                 numericUpDownShadeValue2.Value = numericUpDownShadeValue3.Value;
 
@@ -163,7 +163,7 @@ namespace SID_monitor
         {
             // Converts minutes to milliseconds, so 5 becomes 300000. The maximum of 1440 gives
             // 86400000, which fits in an int.
-            get { return (int)(this.numericUpDownRefreshUpdate.Value * (decimal)1000 * (decimal)60); }
+            get { return (int)(this.numericUpDownRefreshUpdate.Value * 1000 * 60); }
         }
         public int FailuresColor 
         {

@@ -29,7 +29,7 @@ namespace SID_monitor
             textBoxSMTPServerAddress.Text = Properties.Settings.Default.SMTPServerAddress;
             // The port control accepts 1 to 65535; a stored value outside that range throws
             // ArgumentOutOfRangeException.
-            numericUpDownSMTPServerPort.Value = (decimal)Properties.Settings.Default.SMTPServerPort;
+            numericUpDownSMTPServerPort.Value = Properties.Settings.Default.SMTPServerPort;
             maskedTextBoxObserverCode.Text = Properties.Settings.Default.ObserverCode;
             // CheckedChanged fires only when Checked actually changes, so the enabled states are
             // also set here for an unchanged value.
