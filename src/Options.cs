@@ -194,8 +194,7 @@ namespace SID_monitor
             // Snapshot of the station codes as stored before OK overwrites them. It is taken
             // before the save so the rename step further down receives the codes as they were when
             // the dialog opened.
-            string[] channelsStations;
-            string[] temp =
+            string[] channelsStations =
                 {
                     Settings.Default.Channel1StationCode, Settings.Default.Channel2StationCode, 
                     Settings.Default.Channel3StationCode, Settings.Default.Channel4StationCode, 
@@ -206,10 +205,6 @@ namespace SID_monitor
                     Settings.Default.Channel13StationCode, Settings.Default.Channel14StationCode, 
                     Settings.Default.Channel15StationCode, Settings.Default.Channel16StationCode
                 };
-
-            // The array is kept separate from Settings, so the Settings assignments below do not
-            // change it.
-            channelsStations = temp;
 
             needToTuneChannelsDatabase = needToRenameChannelsDS = needToGenerateChannelsDatabase = needToGenerateGOESDatabase = false;
 

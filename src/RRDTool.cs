@@ -11,27 +11,17 @@ namespace SID_monitor
         /// surrounding whitespace, so a trailing newline is fine. An empty or non-numeric reply
         /// throws FormatException to the caller, and a null reply yields 0.
         /// </summary>
-        public static SIDMonitorDateTime getLastDatabaseUpdateTime(string filename, nint outputTextBoxHandle)
+        public static SIDMonitorDateTime getLastDatabaseUpdateTime(string filename, IntPtr outputTextBoxHandle)
         {
-            try
-            {
-                string response = RRDToolConnection.ExecuteRRDTool(CreateRRDToolLastCommand(filename), RRDToolProcess.ShowOptions.ErrorsOnly, outputTextBoxHandle);
-                SIDMonitorDateTime timestamp = new SIDMonitorDateTime(Convert.ToUInt64(response));
-                return timestamp;
-            }
-            catch
-            {
-                throw;
-            }
+            string response = RRDToolConnection.ExecuteRRDTool(CreateRRDToolLastCommand(filename), RRDToolProcess.ShowOptions.ErrorsOnly, outputTextBoxHandle);
+            return new SIDMonitorDateTime(Convert.ToUInt64(response));
         }
 
         private static string CreateRRDToolLastCommand(string filename)
         {
-            string returnString = string.Empty;
             // The quotes keep a path with spaces as one argument. For example, C:\rrd\my db.rrd
             // becomes last "C:\rrd\my db.rrd" followed by a space.
-            returnString = "last " + "\"" + filename + "\" ";
-            return returnString;
+            return "last " + "\"" + filename + "\" ";
         }
         #endregion
 
@@ -40,25 +30,15 @@ namespace SID_monitor
         /// <summary>
         /// Same parsing rules as the last-update query, but using RRDtool "first".
         /// </summary>
-        public static SIDMonitorDateTime getFirstDatabaseUpdateTime(string filename, nint outputTextBoxHandle)
+        public static SIDMonitorDateTime getFirstDatabaseUpdateTime(string filename, IntPtr outputTextBoxHandle)
         {
-            try
-            {
-                string response = RRDToolConnection.ExecuteRRDTool(CreateRRDToolFirstCommand(filename), RRDToolProcess.ShowOptions.ErrorsOnly, outputTextBoxHandle);
-                SIDMonitorDateTime timestamp = new SIDMonitorDateTime(Convert.ToUInt64(response));
-                return timestamp;
-            }
-            catch
-            {
-                throw;
-            }
+            string response = RRDToolConnection.ExecuteRRDTool(CreateRRDToolFirstCommand(filename), RRDToolProcess.ShowOptions.ErrorsOnly, outputTextBoxHandle);
+            return new SIDMonitorDateTime(Convert.ToUInt64(response));
         }
 
         private static string CreateRRDToolFirstCommand(string filename)
         {
-            string returnString = string.Empty;
-            returnString = "first " + "\"" + filename + "\" ";
-            return returnString;
+            return "first " + "\"" + filename + "\" ";
         }
 
         #endregion
