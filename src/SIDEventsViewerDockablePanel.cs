@@ -13,11 +13,6 @@ namespace SID_monitor
     public class SIDEventsViewerDockablePanel : DockContent
     {
         private IContainer components;
-        private EventHandler selectionChanged;
-        private EventHandler dataModified;
-        private EventHandler addEventRequested;
-        private EventHandler editEventRequested;
-        private EventHandler deleteEventRequested;
         private SIDEventsViewer sidEventsViewer;
 
         public SIDEventsViewerDockablePanel()
@@ -126,12 +121,12 @@ namespace SID_monitor
         }
 
         /// <summary>
-        /// Copying the field first means a handler removed between the null check and the call
+        /// Copying the event first means a handler removed between the null check and the call
         /// cannot lead to invoking null. The other On methods below follow the same pattern.
         /// </summary>
         protected virtual void OnSelectionChanged(EventArgs e)
         {
-            var handler = selectionChanged;
+            var handler = SelectionChanged;
             if (handler != null)
             {
                 handler(this, e);
@@ -140,7 +135,7 @@ namespace SID_monitor
 
         protected virtual void OnDataModified(EventArgs e)
         {
-            var handler = dataModified;
+            var handler = DataModified;
             if (handler != null)
             {
                 handler(this, e);
@@ -149,7 +144,7 @@ namespace SID_monitor
 
         protected virtual void OnAddEventRequested(EventArgs e)
         {
-            var handler = addEventRequested;
+            var handler = AddEventRequested;
             if (handler != null)
             {
                 handler(this, e);
@@ -158,7 +153,7 @@ namespace SID_monitor
 
         protected virtual void OnEditEventRequested(EventArgs e)
         {
-            var handler = editEventRequested;
+            var handler = EditEventRequested;
             if (handler != null)
             {
                 handler(this, e);
@@ -167,7 +162,7 @@ namespace SID_monitor
 
         protected virtual void OnDeleteEventRequested(EventArgs e)
         {
-            var handler = deleteEventRequested;
+            var handler = DeleteEventRequested;
             if (handler != null)
             {
                 handler(this, e);
@@ -217,69 +212,15 @@ namespace SID_monitor
         public delegate void ClearSelectionDelegate();
         public ClearSelectionDelegate ClearSelection;
 
-        /// <summary>
-        /// Combine with a null list returns the new handler alone. Removing the last handler sets
-        /// the field back to null, which the On methods check for.
-        /// </summary>
-        public event EventHandler DataModified
-        {
-            add
-            {
-                dataModified = (EventHandler)Delegate.Combine(dataModified, value);
-            }
-            remove
-            {
-                dataModified = (EventHandler)Delegate.Remove(dataModified, value);
-            }
-        }
+        public event EventHandler DataModified;
 
-        public event EventHandler AddEventRequested
-        {
-            add
-            {
-                addEventRequested = (EventHandler)Delegate.Combine(addEventRequested, value);
-            }
-            remove
-            {
-                addEventRequested = (EventHandler)Delegate.Remove(addEventRequested, value);
-            }
-        }
+        public event EventHandler AddEventRequested;
 
-        public event EventHandler EditEventRequested
-        {
-            add
-            {
-                editEventRequested = (EventHandler)Delegate.Combine(editEventRequested, value);
-            }
-            remove
-            {
-                editEventRequested = (EventHandler)Delegate.Remove(editEventRequested, value);
-            }
-        }
+        public event EventHandler EditEventRequested;
 
-        public event EventHandler DeleteEventRequested
-        {
-            add
-            {
-                deleteEventRequested = (EventHandler)Delegate.Combine(deleteEventRequested, value);
-            }
-            remove
-            {
-                deleteEventRequested = (EventHandler)Delegate.Remove(deleteEventRequested, value);
-            }
-        }
+        public event EventHandler DeleteEventRequested;
 
-        public event EventHandler SelectionChanged
-        {
-            add
-            {
-                selectionChanged = (EventHandler)Delegate.Combine(selectionChanged, value);
-            }
-            remove
-            {
-                selectionChanged = (EventHandler)Delegate.Remove(selectionChanged, value);
-            }
-        }
+        public event EventHandler SelectionChanged;
         #region Windows Form Designer generated code
 
         /// <summary>
