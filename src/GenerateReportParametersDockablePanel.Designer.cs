@@ -217,7 +217,7 @@ namespace SID_monitor
             0,
             0,
             0});
-            this.numericUpDownYearReport.ValueChanged += new System.EventHandler(this.dateTimePickerMonthReport_ValueChanged);
+            this.numericUpDownYearReport.ValueChanged += new System.EventHandler(this.numericUpDownMonthReport_ValueChanged);
             // 
             // labelYearReport
             // 
@@ -249,7 +249,7 @@ namespace SID_monitor
             0,
             0,
             0});
-            this.numericUpDownMonthReport.ValueChanged += new System.EventHandler(this.dateTimePickerMonthReport_ValueChanged);
+            this.numericUpDownMonthReport.ValueChanged += new System.EventHandler(this.numericUpDownMonthReport_ValueChanged);
             // 
             // textBoxReportFilename
             // 

@@ -28,7 +28,7 @@ namespace SID_monitor
         /// channel array. Empty strings rather than nulls keep Array.IndexOf and Items.AddRange
         /// working.
         /// </summary>
-        static readonly string[] nullStrings = new string[] { string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, 
+        static readonly string[] emptyStrings = new string[] { string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, 
             string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty };
 
         private string[] channelsDS = new string[16];
@@ -86,9 +86,9 @@ namespace SID_monitor
         public event AddOutputTextRequireEventHandler AddOutputTextRequired;
 
         /// <summary>
-        /// Event signal generator for add_output_text_required event
+        /// Event signal generator for the AddOutputTextRequired event
         /// </summary>
-        /// <param name="e">Instance of add_output_text_required_eventargs class where the required event data is stored.</param>
+        /// <param name="e">Instance of AddOutputTextRequireEventArgs where the required event data is stored.</param>
         protected virtual void OnAddOutputTextRequired(AddOutputTextRequireEventArgs e)
         {
             if (AddOutputTextRequired != null) AddOutputTextRequired(this, e);
@@ -130,10 +130,10 @@ namespace SID_monitor
 
             // Copied rather than assigned, so the shared static template is never changed through
             // this field.
-            nullStrings.CopyTo(this.channelsDS, 0);
+            emptyStrings.CopyTo(this.channelsDS, 0);
 
             // The year box accepts 2005 to 2099. Setting month and year here already runs
-            // dateTimePickerMonthReport_ValueChanged, but no radio button is checked yet, so the
+            // numericUpDownMonthReport_ValueChanged, but no radio button is checked yet, so the
             // filenames are filled only from the Load handler.
             numericUpDownMonthReport.Value = DateTime.UtcNow.Month;
             numericUpDownYearReport.Value = DateTime.UtcNow.Year;
@@ -157,7 +157,7 @@ namespace SID_monitor
             // Select checks the button, which enables the month controls. That must happen before
             // the next call, because the filenames are written only in month mode.
             radioButtonMonthReport.Select();
-            dateTimePickerMonthReport_ValueChanged(sender, e);  // Update selected month in report file name.            
+            numericUpDownMonthReport_ValueChanged(sender, e);  // Update selected month in report file name.            
         }
 
         // Public accessors
@@ -366,7 +366,7 @@ namespace SID_monitor
         /// <summary>
         /// Update support files to correspond to month being generated.
         /// </summary>
-        private void dateTimePickerMonthReport_ValueChanged(object sender, EventArgs e)
+        private void numericUpDownMonthReport_ValueChanged(object sender, EventArgs e)
         {
             DateTime reportDate = new DateTime((int)numericUpDownYearReport.Value, (int)numericUpDownMonthReport.Value, 1);
             // The day maximum follows the month, e.g. 28 for February 2023 and 30 for April. A
@@ -453,7 +453,7 @@ namespace SID_monitor
                         this.comboBoxChannel.Enabled = true;
 
                         // The GOES name is set first, then month and year. Each changed value
-                        // re-enters dateTimePickerMonthReport_ValueChanged, which resets the graph
+                        // re-enters numericUpDownMonthReport_ValueChanged, which resets the graph
                         // day to 1. Only in month mode does it also rewrite both filenames.
                         DateTime t = dbUpdateTime.WinTime.Date;
                         this.labelGOESdatabaseFilename.Text = CreateGOESDatabaseName(t);
@@ -654,8 +654,8 @@ namespace SID_monitor
         private static string[] GetDatasetsFromRRDToolDatabase(string filename, IntPtr outputTextBoxHandle)
         {
             // Create array of strings and set all empty strings (note: looking for null strings in array will cause an exception).
-            string[] dataSetName = new string[GenerateReportParametersDockablePanel.nullStrings.Length];
-            GenerateReportParametersDockablePanel.nullStrings.CopyTo(dataSetName, 0);
+            string[] dataSetName = new string[GenerateReportParametersDockablePanel.emptyStrings.Length];
+            GenerateReportParametersDockablePanel.emptyStrings.CopyTo(dataSetName, 0);
 
             if (!(string.IsNullOrEmpty(filename) || !File.Exists(Path.GetFullPath(filename))))
             {
